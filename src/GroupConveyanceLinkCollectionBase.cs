@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Xml.Schema;
@@ -9,8 +8,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Interface;
-using Welririx.Utilities;
 using System.CodeDom.Compiler;
 
 namespace Welririx.Property

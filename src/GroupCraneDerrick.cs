@@ -3,16 +3,10 @@ using System.Xml.XPath;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
-using Welririx.Core.Utils;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Serialization;
-using xmlDO = Welririx.Core.Serialization.XmlSerializable;
-using Welririx.Core.ComponentSchema;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Sql;
-using Welririx.Core.Logging;
 
 namespace Welririx.Property
 {

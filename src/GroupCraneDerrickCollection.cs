@@ -1,19 +1,12 @@
 using System;
 using System.Xml.XPath;
-using System.ComponentModel;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
-using Welririx.Core.Utils;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Serialization;
-using xmlDO = Welririx.Core.Serialization.XmlSerializable;
-using Welririx.Core.ComponentSchema;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Sql;
-using Welririx.Core.Logging;
 using System.Runtime.Serialization;
 
 namespace Welririx.Property

@@ -3,9 +3,6 @@ using System.Data.SqlClient;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Security;
-using Welririx.Services.DbConnectionService.Interfaces;
 using Welririx.Property;
 
 namespace Welririx.Property

@@ -28,8 +28,8 @@ namespace Welririx.Property {
         /// </summary> 
         public GroupEquipmentBase () {
             m_sTableName = "GROUPEQUIPMENT";
-            this.KeyColumns.Add(new DBRef(GroupEquipmentBase.m_sTableName, "EQUIPMENT"));
-            this.KeyColumns.Add(new DBRef(GroupEquipmentBase.m_sTableName, "GROUPKEY"));
+            this.KeyColumns.Add(new DBRef(m_sTableName, "EQUIPMENT"));
+            this.KeyColumns.Add(new DBRef(m_sTableName, "GROUPKEY"));
             this.ParentLinkages.Add(new DBParentLinkage("EQUIPMENT", "PEQUIPKEY", "PEQUIP"));
             this.ParentLinkages.Add(new DBParentLinkage("GROUPKEY", "GROUPKEY", "PGROUP"));
             SetDefaultValues();
@@ -43,8 +43,8 @@ namespace Welririx.Property {
         public GroupEquipmentBase(SerializationInfo info, StreamingContext context)
             : base(info, context) {
             m_sTableName = "GROUPEQUIPMENT";
-            this.KeyColumns.Add(new DBRef(GroupEquipmentBase.m_sTableName, "EQUIPMENT"));
-            this.KeyColumns.Add(new DBRef(GroupEquipmentBase.m_sTableName, "GROUPKEY"));
+            this.KeyColumns.Add(new DBRef(m_sTableName, "EQUIPMENT"));
+            this.KeyColumns.Add(new DBRef(m_sTableName, "GROUPKEY"));
             this.ParentLinkages.Add(new DBParentLinkage("EQUIPMENT", "PEQUIPKEY", "PEQUIP"));
             this.ParentLinkages.Add(new DBParentLinkage("GROUPKEY", "GROUPKEY", "PGROUP"));
             SetDefaultValues();

@@ -4,8 +4,6 @@ using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Factory;
-using Welririx.System;
 
 namespace Welririx.Property
 {

@@ -2,14 +2,10 @@ using System;
 using System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.Diagnostics;
-using Welririx.Threading;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Search;
-using Welririx.Posse.Foundation;
 
 namespace Welririx.Property
 {

@@ -1,14 +1,10 @@
 using System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.Diagnostics;
-using Welririx.Threading;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Search;
-using Welririx.Posse.Foundation;
 using Welririx.Property;
 
 namespace Welririx.Property

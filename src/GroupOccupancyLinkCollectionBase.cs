@@ -1,16 +1,13 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Search;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Property;
 using System.Xml.Serialization;
-using Welririx.Posse.Foundation.Metadata;
 using System.Runtime.Serialization;
 
 namespace Welririx.Property

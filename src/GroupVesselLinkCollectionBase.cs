@@ -5,14 +5,10 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 
 using Welririx.Core;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utilities.TypeSupport;
-using Welririx.Core.Messaging;
-using Welririx.Core.Logging;
 
 namespace Welririx.Property
 {

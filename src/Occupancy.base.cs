@@ -10,22 +10,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Diagnostics;
-using Welririx.Core.Logging;
-using Welririx.Core.Messaging;
-using Welririx.Core.SecurityMgt;
-using Welririx.Core.Util;
-using Welririx.Core.Services;
-using Welririx.Foundation;
-using Welririx.Message;
-using Welririx.Notification;
-using Welririx.Security;
-using Welririx.Security.Authentication;
-using Welririx.Util;
-using Welririx.Core.SecurityMgt.UserMgmt;
-using Welririx.Core.SecurityMgt.Authorization;
-using Welririx.Core.SecurityMgt.Authorization.Security;
-using Welririx.Core.SecurityMgt.ProfileMgmt;
 using System.Xml.Serialization;
 #endregion
 

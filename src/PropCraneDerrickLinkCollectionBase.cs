@@ -5,7 +5,7 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Results;
+using Welririx.Core;
 
 namespace Welririx.Property {
 	/// <summary>

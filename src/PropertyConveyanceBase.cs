@@ -6,7 +6,6 @@ using System.CodeDom.Compiler;
 using Welririx;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Collections;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 
@@ -25,6 +24,14 @@ namespace Welririx.Property
         [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
         public class PropertyConveyanceBaseData : ComponentData<PropertyConveyanceBaseData>
         {
+            /// <summary>Names of the columns that the collection reads.</summary>
+            public static class AttributeNames
+            {
+                public const string PCONVEYKEY = "PCONVEYKEY";
+                public const string STATUS = "STATUS";
+                public const string TYPE = "TYPE";
+            }
+
             public string ADDBY;
             public DateTime ADDDTTM;
             public int CAPACITY;

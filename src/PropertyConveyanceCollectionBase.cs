@@ -4,9 +4,6 @@ using System.Runtime.Serialization;
 
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.Locale;
-using Welririx.Core.Utils;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 

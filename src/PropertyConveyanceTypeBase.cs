@@ -8,7 +8,6 @@ using Welririx;
 using Welririx.Core.Business;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Query;
 using Welririx.Core.Attributes;
 
 namespace Welririx.Property

@@ -8,12 +8,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Sql;
-using Welririx.Core.Licensing;
-using Welririx.Core.Security;
-using Welririx.Core.Utility;
-using Welririx.Core.Validations;
-using Welririx.Property.Attributes;
 
 namespace Welririx.Property
 {

@@ -12,6 +12,8 @@ namespace Welririx.Property
 	/// </summary>
 	public class PropertyDetailStatus : PropertyDetailStatusBase, IPropertyDetailStatus
 	{
+		public const string ClassMoniker = "Welririx.Property.PropertyDetailStatus";
+
         #region Public Methods 
 
 		/// <summary>

@@ -3,7 +3,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Exceptions;
 using System;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;

@@ -5,7 +5,6 @@ namespace Welririx.Property {
     using Welririx.Core.Data;
     using Welririx.Core.Attributes;
     using System.Xml.Serialization;
-    using Welririx.Security;
     
     
     #region Component Declaration

@@ -4,15 +4,8 @@ using System.Xml.Serialization;
 using System.Resources;
 
 using Welririx.Core;
-using Welririx.Core.Utils;
-using Welririx.Common.DataObjects;
-using Welririx.Core.XmlMessage.Processing;
 using Welririx.Core.Business;
-using Welririx.Core.Utils.Validation;
-using Welririx.Core.Collections.OrderedList;
-using Welririx.Common;
 
-using Welririx.Core.BaseComponents;
 
 namespace Welririx.Property
 {

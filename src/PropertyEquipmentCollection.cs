@@ -2,15 +2,8 @@ using System.Resources;
 using System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Utils;
-using Welririx.Common.DataObjects;
-using Welririx.Core.XmlMessage.Processing;
 using Welririx.Core.Business;
-using Welririx.Core.Utils.Validation;
-using Welririx.Core.Collections.OrderedList;
-using Welririx.Common;
 
-using Welririx.Core.BaseComponents;
 
 using Welririx.Core.Data;
 

@@ -1,18 +1,10 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
-using Welririx.Core.Utils;
-using Welririx.Common.DataObjects;
-using Welririx.Core.XmlMessage.Processing;
 using Welririx.Core.Business;
-using Welririx.Core.Utils.Validation;
-using Welririx.Core.Collections.OrderedList;
-using Welririx.Common;
-using Welririx.Core.BaseComponents;
 using Welririx.Core.Data;
 
 namespace Welririx.Property

@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Audit;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
@@ -732,6 +731,8 @@ namespace Welririx.Property
     #region  PropertyEquipmentType Business Object
     public class PropertyEquipmentType : PropertyEquipmentTypeBase, IPropertyEquipmentType 
     {
+        public const string ClassMoniker = "Welririx.Property.PropertyEquipmentType";
+
         #region Transactable Methods (ADD, Update, Delete within a txn scope)
         /// <overloads>Add Functions</overloads>
         /// <summary>

@@ -5,16 +5,11 @@ using System.Xml.Schema;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Diagnostics;
-using Welririx.Core.Security;
 using Welririx.Core;
-using Welririx.Core.Navigation;
-using Welririx.Common.Utility;
 
 
 using Welririx.Property;
 
-using Welririx.Core.ComponentCode;
 namespace Welririx.Property
 {
 	/// <summary>

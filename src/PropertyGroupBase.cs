@@ -1,19 +1,11 @@
 using System;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 
 using Welririx.Core;
-using Welririx.Core.Utility;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Authority;
-using Welririx.Core.Cache;
-using Welririx.Core.Configuration;
-using Welririx.Core.Downward;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Security.Authentication;
 
 namespace Welririx.Property
 {
@@ -124,8 +116,8 @@ namespace Welririx.Property
 		{
 			get
 			{
-				IComponent __component;
-				Result __childResult = GetChild("Welririx.Property.GroupConveyanceLinkCollection", "GroupConveyanceLinkGroup", out __component);
+				IComponent __component = null;
+				Result __childResult = GetChild("Welririx.Property.GroupConveyanceLinkCollection", "GroupConveyanceLinkGroup", ref __component);
 				if (__childResult[0].Code == 30)
 				{
 					((IGroupConveyanceLinkCollectionBase)((IGroupConveyanceLinkCollection)__component)).Group = _propertyGroupBaseData.GROUPKEY;
@@ -141,8 +133,8 @@ namespace Welririx.Property
 		{
 			get
 			{
-				IComponent __component;
-				Result __childResult = GetChild("Welririx.Property.GroupCraneDerrickCollection", "GroupCraneDerricks", out __component);
+				IComponent __component = null;
+				Result __childResult = GetChild("Welririx.Property.GroupCraneDerrickCollection", "GroupCraneDerricks", ref __component);
 				if (__childResult[0].Code == 30)
 				{
 					((IGroupCraneDerrickCollectionBase)((IGroupCraneDerrickCollection)__component)).Group = _propertyGroupBaseData.GROUPKEY;
@@ -158,8 +150,8 @@ namespace Welririx.Property
 		{
 			get
 			{
-				IComponent __component;
-				Result __childResult = GetChild("Welririx.Property.GroupEquipmentCollection", "GroupEquipments", out __component);
+				IComponent __component = null;
+				Result __childResult = GetChild("Welririx.Property.GroupEquipmentCollection", "GroupEquipments", ref __component);
 				if (__childResult[0].Code == 30)
 				{
 					((IGroupEquipmentCollectionBase)((IGroupEquipmentCollection)__component)).Group = _propertyGroupBaseData.GROUPKEY;
@@ -175,8 +167,8 @@ namespace Welririx.Property
 		{
 			get
 			{
-				IComponent __component;
-				Result __childResult = GetChild("Welririx.Property.GroupFacadeCollection", "GroupFacades", out __component);
+				IComponent __component = null;
+				Result __childResult = GetChild("Welririx.Property.GroupFacadeCollection", "GroupFacades", ref __component);
 				if (__childResult[0].Code == 30)
 				{
 					((IGroupFacadeCollectionBase)((IGroupFacadeCollection)__component)).Group = _propertyGroupBaseData.GROUPKEY;
@@ -192,8 +184,8 @@ namespace Welririx.Property
 		{
 			get
 			{
-				IComponent __component;
-				Result __childResult = GetChild("Welririx.Property.GroupHierarchyCollection", "GroupHierarchyChildren", out __component);
+				IComponent __component = null;
+				Result __childResult = GetChild("Welririx.Property.GroupHierarchyCollection", "GroupHierarchyChildren", ref __component);
 				if (__childResult[0].Code == 30)
 				{
 					((IGroupHierarchyCollectionBase)((IGroupHierarchyCollection)__component)).ChildKey = _propertyGroupBaseData.GROUPKEY;
@@ -209,8 +201,8 @@ namespace Welririx.Property
 		{
 			get
 			{
-				IComponent __component;
-				Result __childResult = GetChild("Welririx.Property.GroupHierarchyCollection", "GroupHierarchyParent", out __component);
+				IComponent __component = null;
+				Result __childResult = GetChild("Welririx.Property.GroupHierarchyCollection", "GroupHierarchyParent", ref __component);
 				if (__childResult[0].Code == 30)
 				{
 					((IGroupHierarchyCollectionBase)((IGroupHierarchyCollection)__component)).ParentKey = _propertyGroupBaseData.GROUPKEY;
@@ -312,8 +304,8 @@ namespace Welririx.Property
 		{
 			get
 			{
-				IComponent __component;
-				Result __childResult = GetChild("Welririx.Property.GroupMaterialLinkCollection", "GroupMaterialLinkGroup", out __component);
+				IComponent __component = null;
+				Result __childResult = GetChild("Welririx.Property.GroupMaterialLinkCollection", "GroupMaterialLinkGroup", ref __component);
 				if (__childResult[0].Code == 30)
 				{
 					((IGroupMaterialLinkCollectionBase)((IGroupMaterialLinkCollection)__component)).Group = _propertyGroupBaseData.GROUPKEY;
@@ -329,8 +321,8 @@ namespace Welririx.Property
 		{
 			get
 			{
-				IComponent __component;
-				Result __childResult = GetChild("Welririx.Property.GroupOccupancyLinkCollection", "GroupOccupancyLinks", out __component);
+				IComponent __component = null;
+				Result __childResult = GetChild("Welririx.Property.GroupOccupancyLinkCollection", "GroupOccupancyLinks", ref __component);
 				if (__childResult[0].Code == 30)
 				{
 					((IGroupOccupancyLinkCollectionBase)((IGroupOccupancyLinkCollection)__component)).GroupKey = _propertyGroupBaseData.GROUPKEY;
@@ -346,8 +338,8 @@ namespace Welririx.Property
 		{
 			get
 			{
-				IComponent __component;
-				Result __childResult = GetChild("Welririx.Property.GroupVesselLinkCollection", "GroupVesselLinks", out __component);
+				IComponent __component = null;
+				Result __childResult = GetChild("Welririx.Property.GroupVesselLinkCollection", "GroupVesselLinks", ref __component);
 				if (__childResult[0].Code == 30)
 				{
 					((IGroupVesselLinkCollectionBase)((IGroupVesselLinkCollection)__component)).GroupKey = _propertyGroupBaseData.GROUPKEY;
@@ -363,8 +355,8 @@ namespace Welririx.Property
 		{
 			get
 			{
-				IComponent __component;
-				Result __childResult = GetChild("Welririx.Property.PropertyInformationGroupLinkCollection", "PropertyInformationGroupLinks", out __component);
+				IComponent __component = null;
+				Result __childResult = GetChild("Welririx.Property.PropertyInformationGroupLinkCollection", "PropertyInformationGroupLinks", ref __component);
 				if (__childResult[0].Code == 30)
 				{
 					((IPropertyInformationGroupLinkCollectionBase)((IPropertyInformationGroupLinkCollection)__component)).GroupKey = _propertyGroupBaseData.GROUPKEY;

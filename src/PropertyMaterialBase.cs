@@ -4,16 +4,9 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Reports;
 using Welririx.Core.Attributes;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
-using Welririx.Core.Security.Attributes;
-using Welririx.Core.Settings;
-using Welririx.Core.WorkFlow;
-using Welririx.Kernel.ExtendedData;
 
-using Welririx.Common;
 
 
 
@@ -412,7 +405,7 @@ namespace Welririx.Property
 			get
 			{
                 IComponent component = null;
-                Result result = GetChild("Welririx.Property.GroupMaterialLinkCollection", "GroupMaterialLinks", out component);
+                Result result = GetChild("Welririx.Property.GroupMaterialLinkCollection", "GroupMaterialLinks", ref component);
                 if (result[0].Code == (long)AppErrors.COMPONENT_CREATE) ((IGroupMaterialLinkCollection)component).Material = _propertyMaterialBaseData.PMATERIALKEY;
                 return (IGroupMaterialLinkCollection)component;
 			}
@@ -553,7 +546,7 @@ namespace Welririx.Property
 			get
 			{
                 IComponent component = null;
-                Result result = GetChild("Welririx.Property.PropertyMaterialLinkCollection", "PropertyMaterialLinks", out component);
+                Result result = GetChild("Welririx.Property.PropertyMaterialLinkCollection", "PropertyMaterialLinks", ref component);
                 if (result[0].Code == (long)AppErrors.COMPONENT_CREATE) ((IPropertyMaterialLinkCollection)component).MaterialKey = _propertyMaterialBaseData.PMATERIALKEY;
                 return (IPropertyMaterialLinkCollection)component;
 			}
@@ -577,7 +570,7 @@ namespace Welririx.Property
 					_propertyMaterialBaseData.SetNotNull("STATUS");
 				}
 				
-				result = GetChild("Welririx.Property.PropertyDetailStatus", "Status", out item, true);
+				result = GetChild("Welririx.Property.PropertyDetailStatus", "Status", ref item, true);
 				if (result[0].Code == (long)AppErrors.COMPONENT_CREATE)// new component
 				{
 					((IPropertyDetailStatus)item).Code = _propertyMaterialBaseData.STATUS;
@@ -637,7 +630,7 @@ namespace Welririx.Property
 					_propertyMaterialBaseData.SetNotNull("TYPE");
 				}
 				
-				result = GetChild("Welririx.Property.PropertyMaterialType", "Type", out item, true);
+				result = GetChild("Welririx.Property.PropertyMaterialType", "Type", ref item, true);
 				if (result[0].Code == (long)AppErrors.COMPONENT_CREATE)// new component
 				{
 					((IPropertyMaterialType)item).Code = _propertyMaterialBaseData.TYPE;
@@ -1187,7 +1180,7 @@ namespace Welririx.Property
 					}
 					
 					else
-						result = new Result(28011, ResultSeverity.Error, Welririx.Core.Business.Component.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
+						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "ADDDTTM":
 					if (CanAutoLoad(name)) 
@@ -1211,7 +1204,7 @@ namespace Welririx.Property
 					}
 					
 					else
-						result = new Result(28011, ResultSeverity.Error, Welririx.Core.Business.Component.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.DateTime", System.Convert.ToString(value)}));
+						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.DateTime", System.Convert.ToString(value)}));
 					break;
 				case "CHARACTERISTIC1":
 					if (CanAutoLoad(name)) 
@@ -1235,7 +1228,7 @@ namespace Welririx.Property
 					}
 					
 					else
-						result = new Result(28011, ResultSeverity.Error, Welririx.Core.Business.Component.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
+						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "CHARACTERISTIC2":
 					if (CanAutoLoad(name)) 
@@ -1259,7 +1252,7 @@ namespace Welririx.Property
 					}
 					
 					else
-						result = new Result(28011, ResultSeverity.Error, Welririx.Core.Business.Component.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
+						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "CHARACTERISTIC3":
 					if (CanAutoLoad(name)) 
@@ -1283,7 +1276,7 @@ namespace Welririx.Property
 					}
 					
 					else
-						result = new Result(28011, ResultSeverity.Error, Welririx.Core.Business.Component.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
+						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "CHARACTERISTIC4":
 					if (CanAutoLoad(name)) 
@@ -1307,7 +1300,7 @@ namespace Welririx.Property
 					}
 					
 					else
-						result = new Result(28011, ResultSeverity.Error, Welririx.Core.Business.Component.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
+						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "EFFDATE":
 					if (CanAutoLoad(name)) 
@@ -1331,7 +1324,7 @@ namespace Welririx.Property
 					}
 					
 					else
-						result = new Result(28011, ResultSeverity.Error, Welririx.Core.Business.Component.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.DateTime", System.Convert.ToString(value)}));
+						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.DateTime", System.Convert.ToString(value)}));
 					break;
 				case "EXPDATE":
 					if (CanAutoLoad(name)) 
@@ -1355,7 +1348,7 @@ namespace Welririx.Property
 					}
 					
 					else
-						result = new Result(28011, ResultSeverity.Error, Welririx.Core.Business.Component.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.DateTime", System.Convert.ToString(value)}));
+						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.DateTime", System.Convert.ToString(value)}));
 					break;
 				case "LOCATION":
 					if (CanAutoLoad(name)) 
@@ -1379,7 +1372,7 @@ namespace Welririx.Property
 					}
 					
 					else
-						result = new Result(28011, ResultSeverity.Error, Welririx.Core.Business.Component.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
+						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "MODBY":
 					if (CanAutoLoad(name)) 
@@ -1403,7 +1396,7 @@ namespace Welririx.Property
 					}
 					
 					else
-						result = new Result(28011, ResultSeverity.Error, Welririx.Core.Business.Component.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
+						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "MODDTTM":
 					if (CanAutoLoad(name)) 
@@ -1427,7 +1420,7 @@ namespace Welririx.Property
 					}
 					
 					else
-						result = new Result(28011, ResultSeverity.Error, Welririx.Core.Business.Component.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.DateTime", System.Convert.ToString(value)}));
+						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.DateTime", System.Convert.ToString(value)}));
 					break;
 				case "PMATERIALID":
 					if (CanAutoLoad(name)) 
@@ -1451,7 +1444,7 @@ namespace Welririx.Property
 					}
 					
 					else
-						result = new Result(28011, ResultSeverity.Error, Welririx.Core.Business.Component.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
+						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "PMATERIALKEY":
 					if (value is System.Int32)
@@ -1476,7 +1469,7 @@ namespace Welririx.Property
 					}
 					
 					else
-						result = new Result(28011, ResultSeverity.Error, Welririx.Core.Business.Component.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.Int32", System.Convert.ToString(value)}));
+						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.Int32", System.Convert.ToString(value)}));
 					break;
 				case "STATUS":
 					if (CanAutoLoad(name)) 
@@ -1500,7 +1493,7 @@ namespace Welririx.Property
 					}
 					
 					else
-						result = new Result(28011, ResultSeverity.Error, Welririx.Core.Business.Component.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
+						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "TYPE":
 					if (CanAutoLoad(name)) 
@@ -1524,7 +1517,7 @@ namespace Welririx.Property
 					}
 					
 					else
-						result = new Result(28011, ResultSeverity.Error, Welririx.Core.Business.Component.LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
+						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
 					break;
 				default:
 					result = base.SetDataValue(name, value);

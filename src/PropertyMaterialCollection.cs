@@ -6,8 +6,6 @@ using System.Security.Cryptography;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Caching;
-using Welririx.Core.Services;
 using Welririx.Core.Attributes;
 
 using Welririx.Core.Data.Paging;

@@ -1,6 +1,5 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Reflection;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
@@ -9,8 +8,6 @@ using System.Security.Cryptography;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Caching;
-using Welririx.Core.Services;
 using Welririx.Core.Attributes;
 
 using Welririx.Core.Data.Paging;

@@ -3,13 +3,8 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
-using Welririx.Core.Services;
-using Welririx.Core.Data.Search;
 using Welririx.Core.Data.Paging;
 using H = Welririx.Core.ConfigurationHelper;
-using Welririx.Foundation;
-using Welririx.Foundation.Search;
 using Welririx.Core.Attributes;
 
 namespace Welririx.Property

@@ -3,14 +3,9 @@ using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Geo;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Query;
-using Welririx.Core.Security;
 using Welririx.Property;
 
 namespace Welririx.Property
@@ -70,7 +65,7 @@ namespace Welririx.Property
 					_propertyMaterialLinkBaseData.PMATERIALKEY = 1;
 					_propertyMaterialLinkBaseData.SetNotNull("PMATERIALKEY");
 				}
-				oResult = GetChild("Welririx.Property.PropertyMaterial", "MaterialKey", out oComp, true);
+				oResult = GetChild("Welririx.Property.PropertyMaterial", "MaterialKey", ref oComp, true);
 				if(oResult[0].Code == 30)
 				{
 					((IPropertyMaterialBase)((IPropertyMaterial)oComp)).PropertyMaterialKey = _propertyMaterialLinkBaseData.PMATERIALKEY;
@@ -128,7 +123,7 @@ namespace Welririx.Property
 					_propertyMaterialLinkBaseData.PROPKEY = 1;
 					_propertyMaterialLinkBaseData.SetNotNull("PROPKEY");
 				}
-				oResult = GetChild("Welririx.Property.PropertyInformation", "PropertyKey", out oComp, true);
+				oResult = GetChild("Welririx.Property.PropertyInformation", "PropertyKey", ref oComp, true);
 				if(oResult[0].Code == 30)
 				{
 					((IPropertyInformationBase)((IPropertyInformation)oComp)).PropertyKey = _propertyMaterialLinkBaseData.PROPKEY;

@@ -1,14 +1,9 @@
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Search;
 using Welririx.Core.Business;
-using Welririx.Core.Services;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
 using H = Welririx.Core.ConfigurationHelper;
-using Welririx.Foundation;
-using Welririx.Foundation.Search;
 
 namespace Welririx.Property
 {

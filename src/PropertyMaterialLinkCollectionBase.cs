@@ -6,14 +6,9 @@ using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Search;
 using Welririx.Core.Business;
-using Welririx.Core.Services;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
 using H = Welririx.Core.ConfigurationHelper;
-using Welririx.Foundation;
-using Welririx.Foundation.Search;
 using Collection = System.Collections.Generic.List<object>;
 
 namespace Welririx.Property

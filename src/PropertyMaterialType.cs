@@ -4,11 +4,7 @@ using System.Xml.Serialization;
 namespace Welririx.Property 
 {
 	using Welririx.Core;
-	using Welririx.Core.Utility;
 	using Welririx.Core.Business;
-	using Welririx.Core.Business.Transformers;
-	using Welririx.Core.Business.Collections;
-	using Welririx.Core.Comparers;
 	using Welririx.Core.Data;
 
 	/// <summary>

@@ -6,10 +6,7 @@ using System.CodeDom.Compiler;
 namespace Welririx.Property
 {
 	using Welririx.Core;
-	using Welririx.Core.Utility;
 	using Welririx.Core.Business;
-	using Welririx.Core.Business.Transformers;
-	using Welririx.Core.Business.Collections;
 	using Welririx.Core.Data;
 
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

@@ -11,10 +11,8 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 
 using Welririx.Core;
-using Welririx.Core.Configuration;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Renderer;
 
 namespace Welririx.Property {
     /// <summary>

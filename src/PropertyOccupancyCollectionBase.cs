@@ -2,10 +2,8 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Welririx.Core.Types;
 using Welririx.Core.Data.Paging;
 
 namespace Welririx.Property

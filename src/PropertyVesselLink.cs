@@ -11,7 +11,6 @@ namespace Welririx.Property
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Logging;
 
 
     public interface IPropertyVesselLink : IPropertyVesselLinkBase

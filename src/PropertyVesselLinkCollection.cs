@@ -10,7 +10,6 @@ namespace Welririx.Property
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Logging;
 
 
 	/// <summary>

@@ -1,7 +1,6 @@
 namespace Welririx.Property
 {
 	using System;
-	using System.ComponentModel;
 	using System.Data.Common;
 	using System.Data.SqlTypes;
 	using System.Data.SqlClient;
@@ -13,7 +12,6 @@ namespace Welririx.Property
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Logging;
 
 
 	public interface IPropertyVesselLinkCollectionBase

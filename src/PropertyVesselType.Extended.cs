@@ -1,8 +1,5 @@
 using Welririx.Core;
-using Welririx.Core.UnitTest;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
-using Welririx.Core.Localization;
 using Welririx.Core.Business;
 
 namespace Welririx.Property {

@@ -1,11 +1,9 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Localization;
 using Welririx.Core.Business;
 
 namespace Welririx.Property {

@@ -7,7 +7,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Utils;
 
 namespace Welririx.Property {
 	/// <summary>
@@ -498,7 +497,7 @@ namespace Welririx.Property {
 			{
 				errors												= errors.Add(new Result(3827001, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new String[]{ "PropertyVesselID", "PropertyVessels" })));
 			}
-			if (IsNull(@"PVESSELKEY") && ComponentStatus != ComponentProcessStatus.Add)
+			if (IsNull(@"PVESSELKEY") && ComponentStatus != ComponentProcessStatus.Adding)
 			{
 				errors												= errors.Add(new Result(3827002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new String[]{ "PropertyVesselKey", "PropertyVessels" })));
 			}

@@ -3,7 +3,6 @@ namespace Welririx.Property
 	using Welririx.Core;
 	using System;
 	using System.ComponentModel.Design;
-	using System.ComponentModel;
 	using System.Resources;
 	using System.Runtime.Serialization;
 	using System.Xml.Schema;
@@ -11,15 +10,8 @@ namespace Welririx.Property
 
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
-	using Welririx.Core.Collections;
-	using Welririx.Core.Configuration;
-	using Welririx.Core.Configuration.ComponentSettings;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.Builders;
-	using Welririx.Core.Data.DAL;
-	using Welririx.Core.Data.Exceptions;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Xml;
 
 	/// <summary>
 	/// Summary description for PropertyVessels.

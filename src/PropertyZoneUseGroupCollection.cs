@@ -5,12 +5,8 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Framework;
 using Welririx.Core.Attributes;
-using Welririx.Core.Framework.Validator;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.QueryObjectModel;
-using Welririx.Core.Framework.CustomValidator;
 
 
 namespace Welririx.Property

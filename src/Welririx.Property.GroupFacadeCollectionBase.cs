@@ -3,7 +3,7 @@ namespace Welririx.Property
     using System;
     using System.CodeDom.Compiler;
     using System.Collections;
-    using System.ComponentModel;
+    using IListSource = System.ComponentModel.IListSource;
     using System.Runtime.CompilerServices;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
