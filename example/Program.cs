@@ -2,6 +2,7 @@
 // with the components, hands it to the framework, adds a few records through the components, and
 // reads them back. Usage: dotnet run --project example [database file]
 using System;
+using System.Collections;
 using System.Data;
 using System.IO;
 using Microsoft.Data.Sqlite;
@@ -71,6 +72,20 @@ public static class Program
 		linkRead.SetDataValue("EQUIPMENT", equipment.PropertyEquipmentKey);
 		Console.WriteLine("  GroupEquipment: group {0} holds equipment {1}, added {2:yyyy-MM-dd HH:mm}", ((PropertyGroup)linkRead.Group).GroupID,
 			((PropertyEquipment)linkRead.Equipment).PropertyEquipmentID, linkRead.GetDataValue("ADDDTTM"));
+
+		Console.WriteLine();
+		Console.WriteLine("Equipment of group {0}, listed through PropertyGroup.GroupEquipments:", groupRead.GroupID);
+		foreach (GroupEquipment item in (ICollection)groupRead.GroupEquipments)
+		{
+			Console.WriteLine("  {0}", ((PropertyEquipment)item.Equipment).PropertyEquipmentID);
+		}
+		Console.WriteLine("Groups whose ID starts with \"NOR\", found by SearchByName:");
+		foreach (DataRow row in new PropertyGroup().SearchByName("NOR").Tables[0].Rows)
+		{
+			PropertyGroup found = new PropertyGroup();
+			found.GroupKey = (int)row["GroupKey"];
+			Console.WriteLine("  {0}: {1}", found.GroupKey, found.GroupID);
+		}
 		return 0;
 	}
 

@@ -56,10 +56,15 @@ namespace Welririx.Core.Data
 		public Result Select(DBOperativeCollection columns, DBOperativeCollection criteria, DBOperativeCollection order, out DataSet dataSet)
 		{
 			SchemaTable table = m_Component.Schema();
+			dataSet = new DataSet();
+			DataTable result = dataSet.Tables.Add(table.Name);
 			List<string> names = new List<string>();
-			foreach (IDOperativeByCommonID column in columns)
+			foreach (IDOperativeByCommonID operative in columns)
 			{
-				names.Add(Database.Quote(Resolve(table, column).Name));
+				SchemaColumn column = Resolve(table, operative);
+				names.Add(Database.Quote(column.Name));
+				result.Columns.Add(column.CommonID, column.DataType == "I" ? typeof(int) : column.DataType == "F" ? typeof(double)
+					: column.DataType == "T" ? typeof(DateTime) : typeof(string));
 			}
 			List<string> conditions = new List<string>();
 			List<object> values = new List<object>();
@@ -79,16 +84,19 @@ namespace Welririx.Core.Data
 				sql += " LIMIT @p" + values.Count;
 				values.Add(MaxRecords);
 			}
-			dataSet = new DataSet();
-			DataTable result = dataSet.Tables.Add(table.Name);
 			using (SqliteCommand command = Database.Command(sql, values))
 			using (SqliteDataReader reader = command.ExecuteReader())
 			{
-				result.Load(reader);
-			}
-			for (int i = 0; i < columns.Count; i++)
-			{
-				result.Columns[i].ColumnName = columns[i].CommonID.Substring(columns[i].CommonID.IndexOf('.') + 1);
+				while (reader.Read())
+				{
+					DataRow row = result.NewRow();
+					for (int i = 0; i < result.Columns.Count; i++)
+					{
+						Type type = result.Columns[i].DataType;
+						row[i] = reader.IsDBNull(i) ? DBNull.Value : type == typeof(DateTime) ? reader.GetDateTime(i) : Convert.ChangeType(reader.GetValue(i), type);
+					}
+					result.Rows.Add(row);
+				}
 			}
 			return Result.Success;
 		}
