@@ -22,8 +22,8 @@ namespace Welririx.Core
 			DateTime MODDTTM { get; set; }
 		}
 
-		/// <summary>The base of each code table's data class T.</summary>
-		public abstract class ComponentCodeData<T> : ComponentData<T> where T : ComponentCodeData<T>
+		/// <summary>The base of each code table's data class T: the columns that every code table has.</summary>
+		public abstract class ComponentCodeData<T> : ComponentData<T>, IComponentCodeData where T : ComponentCodeData<T>
 		{
 			public string ADDBY;
 			public DateTime ADDDTTM;
@@ -38,6 +38,33 @@ namespace Welririx.Core
 				: base(columnCount)
 			{
 			}
+
+			public override int GetColumnIndex(string name)
+			{
+				DatabaseColumns column;
+				return Enum.TryParse(name, true, out column) ? (int)column : -1;
+			}
+
+			protected override void Copy(T from, T to)
+			{
+				to.ADDBY = from.ADDBY;
+				to.ADDDTTM = from.ADDDTTM;
+				to.CODE = from.CODE;
+				to.DESCRIPT = from.DESCRIPT;
+				to.EFFDATE = from.EFFDATE;
+				to.EXPDATE = from.EXPDATE;
+				to.MODBY = from.MODBY;
+				to.MODDTTM = from.MODDTTM;
+			}
+
+			string IComponentCodeData.ADDBY { get { return ADDBY; } set { ADDBY = value; } }
+			DateTime IComponentCodeData.ADDDTTM { get { return ADDDTTM; } set { ADDDTTM = value; } }
+			string IComponentCodeData.CODE { get { return CODE; } set { CODE = value; } }
+			string IComponentCodeData.DESCRIPT { get { return DESCRIPT; } set { DESCRIPT = value; } }
+			DateTime IComponentCodeData.EFFDATE { get { return EFFDATE; } set { EFFDATE = value; } }
+			DateTime IComponentCodeData.EXPDATE { get { return EXPDATE; } set { EXPDATE = value; } }
+			string IComponentCodeData.MODBY { get { return MODBY; } set { MODBY = value; } }
+			DateTime IComponentCodeData.MODDTTM { get { return MODDTTM; } set { MODDTTM = value; } }
 		}
 
 		protected IComponentCodeData _componentCodeData;
@@ -62,6 +89,20 @@ namespace Welririx.Core
 			m_EffectiveColumn = effectiveColumn;
 			m_ExpireColumn = expireColumn;
 			KeyColumns.Add(new DBRef(tableName, codeColumn));
+		}
+
+		/// <summary>Sets the columns of every code table to their defaults, then marks every column null.</summary>
+		public override void SetDefaultValues()
+		{
+			_componentCodeData.ADDBY = NullDefault.StringDefault;
+			_componentCodeData.ADDDTTM = NullDefault.DateTimeDefault;
+			_componentCodeData.CODE = NullDefault.StringDefault;
+			_componentCodeData.DESCRIPT = NullDefault.StringDefault;
+			_componentCodeData.EFFDATE = NullDefault.DateTimeDefault;
+			_componentCodeData.EXPDATE = NullDefault.DateTimeDefault;
+			_componentCodeData.MODBY = NullDefault.StringDefault;
+			_componentCodeData.MODDTTM = NullDefault.DateTimeDefault;
+			base.SetDefaultValues();
 		}
 
 		public string Code
