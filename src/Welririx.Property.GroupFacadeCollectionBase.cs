@@ -197,7 +197,7 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        long lEventID = 0x6d2bL;
+                        long lEventID = 0x6d6bL;
                         ResultSeverity severity = ResultSeverity.Error;
                         string tag = "Component_ErrorInvalidValue";
                         string[] tokens = new string[] { name, "System.Int32", Convert.ToString(value) };
@@ -227,7 +227,7 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        long lEventID = 0x6d2bL;
+                        long lEventID = 0x6d6bL;
                         ResultSeverity severity = ResultSeverity.Error;
                         string tag = "Component_ErrorInvalidValue";
                         string[] tokens = new string[] { name, "System.Int32", Convert.ToString(value) };

@@ -133,13 +133,12 @@ namespace Welririx.Property.Tests
 		[Fact]
 		public void CollectionWithoutAMatchIsEmptyAndAFilterOfTheWrongTypeIs28011()
 		{
-			PropertyEquipmentCollection equipment = new PropertyEquipmentCollection();
-			equipment.Status = "NONE";
-			Assert.Empty(equipment);
+			GroupFacadeCollection facades = (GroupFacadeCollection)AddGroup("NORTH-01").GroupFacades;
+			Assert.Empty(facades);
 
-			Result result = equipment.SetDataValue("STATUS", 7);
+			Result result = facades.SetDataValue("FACADE", "x");
 			Assert.Equal(28011, result[0].Code);
-			Assert.Equal("NONE", equipment.Status);
+			Assert.Equal(0, facades.Facade);
 		}
 	}
 }
