@@ -86,6 +86,8 @@ namespace Welririx.Property.Tests
 			equipment.Type = "BOILER";
 
 			Assert.Equal(new[] { "EQ-1" }, Ids(equipment, "PEQUIPID"));
+			equipment.Type = " ";
+			Assert.Equal(new[] { "EQ-2" }, Ids(equipment, "PEQUIPID"));
 		}
 
 		[Fact]

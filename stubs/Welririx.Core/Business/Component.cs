@@ -121,7 +121,7 @@ namespace Welririx.Core.Business
 			Data.Reset();
 		}
 
-		protected void InternalOnPropertyChanged(string column, object value)
+		protected virtual void InternalOnPropertyChanged(string column, object value)
 		{
 			IsValid = false;
 		}

@@ -38,6 +38,13 @@ namespace Welririx.Core.Business
 			return false;
 		}
 
+		/// <summary>A filter value changed, so the items are read again when next asked for.</summary>
+		protected override void InternalOnPropertyChanged(string column, object value)
+		{
+			base.InternalOnPropertyChanged(column, value);
+			IsLoaded = false;
+		}
+
 		/// <summary>Loads the rows whose columns equal every filter value that is set.</summary>
 		public override void LoadByKey()
 		{
