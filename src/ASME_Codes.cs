@@ -1,6 +1,4 @@
-using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Business;
 using Welririx.Core.Data;
 
 namespace Welririx.Property
@@ -8,7 +6,7 @@ namespace Welririx.Property
 	/// <summary>
 	/// ASME_CodesBase is a component guarding the ASMECODES table: the ASME codes that PropertyVessels.ASME_Code names.
 	/// </summary>
-	public abstract class ASME_CodesBase : ComponentCode
+	public abstract class ASME_CodesBase : CodeTableBase<ASME_CodesBase.ASME_CodesBaseData>
 	{
 		public class ASME_CodesBaseData : ComponentCodeData<ASME_CodesBaseData>
 		{
@@ -17,56 +15,14 @@ namespace Welririx.Property
 			}
 		}
 
-		protected static SchemaTable m_SchemaTable;
-		private ASME_CodesBaseData _data = new ASME_CodesBaseData();
-
-		public ASME_CodesBase()
-		{
-			Init("ASMECODES", "ASME_Codes", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
-			_componentCodeData = _data;
-			SetDefaultValues();
-		}
-
-		public ASME_CodesBase(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			Init("ASMECODES", "ASME_Codes", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
-			_componentCodeData = _data;
-			SetDefaultValues();
-		}
-
-		public override bool IsEffective
-		{
-			get { return TableSchemas.IsEffective(EffectiveDate, ExpireDate); }
-		}
-
-		public override string SystemLicense
-		{
-			get { return ""; }
-		}
-
-		public override IComponentData UnderlyingDataStore
-		{
-			get { return _data; }
-		}
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			if (m_SchemaTable == null)
-			{
-				m_SchemaTable = TableSchemas.CodeTable("ASMECODES", "ASME_Codes", 10);
-			}
-			oTable = m_SchemaTable;
-			return Result.Success;
+			return GetSchemaTable(out oTable, "ASMECODES", "ASME_Codes", 10);
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)
 		{
-			Result result = GetSchemaTable(out oTable);
-			if (result.IsSuccess)
-			{
-				result = AppendParentClassColumnsToSchema(ref oTable);
-			}
-			return result;
+			return GetSchemaTable(out oTable);
 		}
 	}
 

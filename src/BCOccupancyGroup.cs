@@ -1,6 +1,4 @@
-using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Business;
 using Welririx.Core.Data;
 
 namespace Welririx.Property
@@ -8,7 +6,7 @@ namespace Welririx.Property
 	/// <summary>
 	/// BCOccupancyGroupBase is a component guarding the PROPBCOCCUPANCYGRP table: the building-code occupancy groups that PropertyOccupancy.BuildingCodeOccupancyGroup names.
 	/// </summary>
-	public abstract class BCOccupancyGroupBase : ComponentCode
+	public abstract class BCOccupancyGroupBase : CodeTableBase<BCOccupancyGroupBase.BCOccupancyGroupBaseData>
 	{
 		public class BCOccupancyGroupBaseData : ComponentCodeData<BCOccupancyGroupBaseData>
 		{
@@ -17,56 +15,14 @@ namespace Welririx.Property
 			}
 		}
 
-		protected static SchemaTable m_SchemaTable;
-		private BCOccupancyGroupBaseData _data = new BCOccupancyGroupBaseData();
-
-		public BCOccupancyGroupBase()
-		{
-			Init("PROPBCOCCUPANCYGRP", "BCOccupancyGroup", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
-			_componentCodeData = _data;
-			SetDefaultValues();
-		}
-
-		public BCOccupancyGroupBase(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-			Init("PROPBCOCCUPANCYGRP", "BCOccupancyGroup", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
-			_componentCodeData = _data;
-			SetDefaultValues();
-		}
-
-		public override bool IsEffective
-		{
-			get { return TableSchemas.IsEffective(EffectiveDate, ExpireDate); }
-		}
-
-		public override string SystemLicense
-		{
-			get { return ""; }
-		}
-
-		public override IComponentData UnderlyingDataStore
-		{
-			get { return _data; }
-		}
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			if (m_SchemaTable == null)
-			{
-				m_SchemaTable = TableSchemas.CodeTable("PROPBCOCCUPANCYGRP", "BCOccupancyGroup", 30);
-			}
-			oTable = m_SchemaTable;
-			return Result.Success;
+			return GetSchemaTable(out oTable, "PROPBCOCCUPANCYGRP", "BCOccupancyGroup", 30);
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)
 		{
-			Result result = GetSchemaTable(out oTable);
-			if (result.IsSuccess)
-			{
-				result = AppendParentClassColumnsToSchema(ref oTable);
-			}
-			return result;
+			return GetSchemaTable(out oTable);
 		}
 	}
 

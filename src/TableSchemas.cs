@@ -1,5 +1,3 @@
-using System;
-using Welririx.Core.Business;
 using Welririx.Core.Data;
 
 namespace Welririx.Property
@@ -62,16 +60,6 @@ namespace Welririx.Property
 			Column(oTable, "EXPDATE", "ExpireDate", "T", 0);
 			AuditColumns(oTable);
 			return oTable;
-		}
-
-		/// <summary>The code tables' rule: not expired before today, and in effect from today or earlier.</summary>
-		internal static bool IsEffective(DateTime effectiveDate, DateTime expireDate)
-		{
-			if (expireDate != NullDefault.DateTimeDefault && expireDate.Date < DateTime.Now.Date)
-			{
-				return false;
-			}
-			return effectiveDate == NullDefault.DateTimeDefault || effectiveDate.Date <= DateTime.Now.Date;
 		}
 	}
 }
