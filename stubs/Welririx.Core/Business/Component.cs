@@ -251,14 +251,16 @@ namespace Welririx.Core.Business
 			{
 				return result;
 			}
-			if (!Exists())
+			// A component not yet read is read now, which also tells whether its row exists.
+			bool wasLoaded = IsLoaded;
+			if (!wasLoaded)
+			{
+				LoadByKey();
+			}
+			if (wasLoaded ? !Exists() : !IsLoaded)
 			{
 				return new Result(RecordNotFound, ResultSeverity.Error,
 					LoadLocalString(GenericCoreErrorMessagesTokens.Component_ErrorInvalidRecord, GetType().Name));
-			}
-			if (!IsLoaded)
-			{
-				LoadByKey();
 			}
 			return result;
 		}
