@@ -9,14 +9,6 @@ namespace Welririx.Property.Tests
 	/// <summary>Collections load the records that match their filter; groups are searched by name.</summary>
 	public class CollectionTests : DatabaseTest
 	{
-		private static PropertyGroup AddGroup(string id)
-		{
-			PropertyGroup group = new PropertyGroup();
-			group.GroupID = id;
-			Assert.True(group.Add().IsSuccess);
-			return group;
-		}
-
 		private static PropertyEquipment AddEquipment(string id, string status = " ", string type = " ")
 		{
 			PropertyEquipment equipment = new PropertyEquipment();
@@ -26,12 +18,6 @@ namespace Welririx.Property.Tests
 			Result result = equipment.Add();
 			Assert.True(result.IsSuccess, result.ToString());
 			return equipment;
-		}
-
-		private static void AddCode(ComponentCode code, string value)
-		{
-			code.Code = value;
-			Assert.True(code.Add().IsSuccess);
 		}
 
 		private static List<string> Ids(IEnumerable items, string column)
@@ -75,8 +61,8 @@ namespace Welririx.Property.Tests
 		[Fact]
 		public void DetailCollectionIsNarrowedByEveryFilterSet()
 		{
-			AddCode(new PropertyDetailStatus(), "ACTIVE");
-			AddCode(new PropertyEquipmentType(), "BOILER");
+			Code<PropertyDetailStatus>("ACTIVE");
+			Code<PropertyEquipmentType>("BOILER");
 			AddEquipment("EQ-1", "ACTIVE", "BOILER");
 			AddEquipment("EQ-2", "ACTIVE", " ");
 			AddEquipment("EQ-3", " ", "BOILER");
@@ -93,8 +79,8 @@ namespace Welririx.Property.Tests
 		[Fact]
 		public void CodeCollectionListsTheCodes()
 		{
-			AddCode(new PropertyMaterialType(), "BRICK");
-			AddCode(new PropertyMaterialType(), "STEEL");
+			Code<PropertyMaterialType>("BRICK");
+			Code<PropertyMaterialType>("STEEL");
 
 			Assert.Equal(new[] { " ", "BRICK", "STEEL" }, Ids(new PropertyMaterialTypeCollection(), "CODE"));
 		}

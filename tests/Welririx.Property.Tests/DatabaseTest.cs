@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using Microsoft.Data.Sqlite;
 using Welririx.Core;
+using Welririx.Core.Business;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -24,6 +25,28 @@ namespace Welririx.Property.Tests
 				command.ExecuteNonQuery();
 			}
 			ConfigurationHelper.ConnectionString = connectionString;
+		}
+
+		/// <summary>Adds a component and asserts that the add succeeded.</summary>
+		protected static T Add<T>(T component) where T : Component
+		{
+			Result result = component.Add();
+			Assert.True(result.IsSuccess, result.ToString());
+			return component;
+		}
+
+		protected static T Code<T>(string code) where T : ComponentCode, new()
+		{
+			T item = new T();
+			item.Code = code;
+			return Add(item);
+		}
+
+		protected static PropertyGroup AddGroup(string id)
+		{
+			PropertyGroup group = new PropertyGroup();
+			group.GroupID = id;
+			return Add(group);
 		}
 
 		/// <summary>How many rows of a table hold a value in a column, read past the components.</summary>

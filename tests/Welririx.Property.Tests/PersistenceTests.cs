@@ -8,14 +8,6 @@ namespace Welririx.Property.Tests
 	/// <summary>Components keep their records in the database.</summary>
 	public class PersistenceTests : DatabaseTest
 	{
-		private static PropertyGroup AddGroup(string id)
-		{
-			PropertyGroup group = new PropertyGroup();
-			group.GroupID = id;
-			Assert.True(group.Add().IsSuccess);
-			return group;
-		}
-
 		private static PropertyDetailStatus AddStatus(string code, DateTime expires = default(DateTime))
 		{
 			PropertyDetailStatus status = new PropertyDetailStatus();

@@ -10,27 +10,6 @@ namespace Welririx.Property.Tests
 	/// <summary>Properties, occupancies and vessels, with the classes that no generated file held.</summary>
 	public class PropertyLinkTests : DatabaseTest
 	{
-		private static T Add<T>(T component) where T : Component
-		{
-			Result result = component.Add();
-			Assert.True(result.IsSuccess, result.ToString());
-			return component;
-		}
-
-		private static T Code<T>(string code) where T : ComponentCode, new()
-		{
-			T item = new T();
-			item.Code = code;
-			return Add(item);
-		}
-
-		private static PropertyGroup AddGroup()
-		{
-			PropertyGroup group = new PropertyGroup();
-			group.GroupID = "NORTH-01";
-			return Add(group);
-		}
-
 		private static Employee Approver(string id)
 		{
 			Employee employee = new Employee();
@@ -65,7 +44,7 @@ namespace Welririx.Property.Tests
 			Assert.Equal("E100", read.ApprovedBy.EmployeeID);
 
 			GroupOccupancyLink groupLink = new GroupOccupancyLink();
-			groupLink.GroupKey = AddGroup();
+			groupLink.GroupKey = AddGroup("NORTH-01");
 			groupLink.OccupancyKey = occupancy;
 			Add(groupLink);
 			PropertyInformation property = Add(new PropertyInformation());
@@ -98,7 +77,7 @@ namespace Welririx.Property.Tests
 			Assert.Equal("VIII-1", ((IComponentCode)read.ASME_Code).Code);
 
 			GroupVesselLink groupLink = new GroupVesselLink();
-			groupLink.GroupKey = AddGroup();
+			groupLink.GroupKey = AddGroup("NORTH-01");
 			groupLink.VesselKey = vessel;
 			Add(groupLink);
 			PropertyVesselLink propertyLink = new PropertyVesselLink();
@@ -111,7 +90,7 @@ namespace Welririx.Property.Tests
 		[Fact]
 		public void PropertysGroupsAreListedFromTheGroup()
 		{
-			PropertyGroup group = AddGroup();
+			PropertyGroup group = AddGroup("NORTH-01");
 			PropertyInformationGroupLink link = new PropertyInformationGroupLink();
 			link.PropertyKey = Add(new PropertyInformation());
 			link.GroupKey = group;
