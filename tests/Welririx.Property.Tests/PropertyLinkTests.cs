@@ -88,6 +88,23 @@ namespace Welririx.Property.Tests
 		}
 
 		[Fact]
+		public void VesselNamingAnAsmeCodeExpiredThroughSetDataValueIsRefused()
+		{
+			ASME_Codes code = new ASME_Codes();
+			code.Code = "VIII-2";
+			Assert.True(code.SetDataValue("EXPDATE", DateTime.Today.AddDays(-3)).IsSuccess);
+			Add(code);
+
+			PropertyVessels vessel = new PropertyVessels();
+			vessel.PropertyVesselID = "VS-2";
+			vessel.ASME_Code = new ASME_Codes { Code = "VIII-2" };
+			Result result = vessel.Add();
+
+			Assert.Equal(2029, result[0].Code);
+			Assert.Equal(0, Rows("PVESSEL", "PVESSELID", "VS-2"));
+		}
+
+		[Fact]
 		public void PropertysGroupsAreListedFromTheGroup()
 		{
 			PropertyGroup group = AddGroup("NORTH-01");
