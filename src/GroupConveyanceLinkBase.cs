@@ -312,7 +312,7 @@ namespace Welririx.Property
           checkRequiredResult = Conveyance.CheckRequiredIDs();
         }
 
-        if ((Conveyance.IsNullRec) || this.IsNull("CONVEYANCE") ||  !(checkRequiredResult.IsSuccess))
+        if ((Conveyance == null) || (Conveyance.IsNullRec) || this.IsNull("CONVEYANCE") ||  !(checkRequiredResult.IsSuccess))
         {
           oResult = oResult.Add(checkRequiredResult);
           // we want to put on the client the object we were trying to reference
@@ -324,7 +324,7 @@ namespace Welririx.Property
           checkRequiredResult = Group.CheckRequiredIDs();
         }
 
-        if ((Group.IsNullRec) || this.IsNull("GROUPKEY") ||  !(checkRequiredResult.IsSuccess))
+        if ((Group == null) || (Group.IsNullRec) || this.IsNull("GROUPKEY") ||  !(checkRequiredResult.IsSuccess))
         {
           oResult = oResult.Add(checkRequiredResult);
           // we want to put on the client the object we were trying to reference
