@@ -243,7 +243,7 @@ namespace Welririx.Property
 			}
 		
 			// If record is NullRec or column was explicitly set to missing value it's an error.
-			if (Facade.IsNullRec || IsNull("FACADE") || !oResult2.IsSuccess)
+			if (Facade == null || Facade.IsNullRec || IsNull("FACADE") || !oResult2.IsSuccess)
 			{
 				oResult = oResult.Add(oResult2);
 				oResult = oResult.Add(new Result(3947000, ResultSeverity.Critical, LoadLocalString("Component_ErrorRequired", "Facade", "GroupFacade")));					
@@ -255,7 +255,7 @@ namespace Welririx.Property
 			}
 		
 			// If record is NullRec or column was explicitly set to missing value it's an error.
-			if (Group.IsNullRec || IsNull("GROUPKEY") || !oResult2.IsSuccess)
+			if (Group == null || Group.IsNullRec || IsNull("GROUPKEY") || !oResult2.IsSuccess)
 			{
 				oResult = oResult.Add(oResult2);
 				oResult = oResult.Add(new Result(3947002, ResultSeverity.Critical, LoadLocalString("Component_ErrorRequired", "Group", "GroupFacade")));					
