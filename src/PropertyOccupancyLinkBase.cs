@@ -223,12 +223,12 @@ namespace Welririx.Property
 
 			if (this.OccupancyKey != null) 
 			{ checkResult = ((IComponent)this.OccupancyKey).CheckRequiredIDs(); }
-			if (((IComponent)this.OccupancyKey).IsNullRec || this.IsNull("POCCUPKEY") || !checkResult.IsSuccess)
+			if (this.OccupancyKey == null || ((IComponent)this.OccupancyKey).IsNullRec || this.IsNull("POCCUPKEY") || !checkResult.IsSuccess)
 			{ retVal = retVal.Add(checkResult); retVal = retVal.Add(new Result(3849000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "OccupancyKey", "PropertyOccupancyLink")));}
 
 			if (this.PropertyKey != null) 
 			{ checkResult = ((IComponent)this.PropertyKey).CheckRequiredIDs(); }
-			if (((IComponent)this.PropertyKey).IsNullRec || this.IsNull("PROPKEY") || !checkResult.IsSuccess)
+			if (this.PropertyKey == null || ((IComponent)this.PropertyKey).IsNullRec || this.IsNull("PROPKEY") || !checkResult.IsSuccess)
 			{ retVal = retVal.Add(checkResult); retVal = retVal.Add(new Result(3849002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "PropertyKey", "PropertyOccupancyLink")));}
 			return retVal;
 		}
