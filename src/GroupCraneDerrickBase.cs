@@ -199,7 +199,7 @@ namespace Welririx.Property
             {
                 oResTmp = this.CraneDerrick.CheckRequiredIDs();
             }
-            if ((this.CraneDerrick.IsNullRec 
+            if ((this.CraneDerrick == null || this.CraneDerrick.IsNullRec 
                         || (IsNull("CRANEDERRICK") 
                         || (oResTmp.IsSuccess == false))))
             {
@@ -210,7 +210,7 @@ namespace Welririx.Property
             {
                 oResTmp = this.Group.CheckRequiredIDs();
             }
-            if ((this.Group.IsNullRec 
+            if ((this.Group == null || this.Group.IsNullRec 
                         || (IsNull("GROUPKEY") 
                         || (oResTmp.IsSuccess == false))))
             {

@@ -202,7 +202,7 @@ namespace Welririx.Property {
             if (this.Equipment != null) {
                 oInnerResult = this.Equipment.CheckRequiredIDs();
             }
-            if (this.Equipment.IsNullRec || this.IsNull("EQUIPMENT") || !oInnerResult.IsSuccess) {
+            if (this.Equipment == null || this.Equipment.IsNullRec || this.IsNull("EQUIPMENT") || !oInnerResult.IsSuccess) {
                 oResult = oResult.Add(oInnerResult);
                 oResult = oResult.Add(new Result(3946000L, ResultSeverity.ValidationError, 
                     LoadLocalString("Component_ErrorRequired", "Equipment", "GroupEquipment")));
@@ -210,7 +210,7 @@ namespace Welririx.Property {
             if (this.Group != null) {
                 oInnerResult = this.Group.CheckRequiredIDs();
             }
-            if (this.Group.IsNullRec || this.IsNull("GROUPKEY") || !oInnerResult.IsSuccess) {
+            if (this.Group == null || this.Group.IsNullRec || this.IsNull("GROUPKEY") || !oInnerResult.IsSuccess) {
                 oResult = oResult.Add(oInnerResult);
                 oResult = oResult.Add(new Result(3946002L, ResultSeverity.ValidationError, 
                     LoadLocalString("Component_ErrorRequired", "Group", "GroupEquipment")));

@@ -248,7 +248,7 @@ namespace Welririx.Property
 			{
 				result = ChildKey.CheckRequiredIDs();
 			}
-			if (ChildKey.IsNullRec || IsNull("CHILDKEY") || (!result.IsSuccess))
+			if (ChildKey == null || ChildKey.IsNullRec || IsNull("CHILDKEY") || (!result.IsSuccess))
 			{
 				oResult = oResult.Add(result);
 				oResult = oResult.Add(new Result(3912000L, ResultSeverity.ValidationError, base.LoadLocalString("Component_ErrorRequired", new string[] {"ChildKey", "GroupHierarchy"})));
@@ -261,7 +261,7 @@ namespace Welririx.Property
 			{
 				result = ParentKey.CheckRequiredIDs();
 			}
-			if (ParentKey.IsNullRec || IsNull("PARENTKEY") || (!result.IsSuccess))
+			if (ParentKey == null || ParentKey.IsNullRec || IsNull("PARENTKEY") || (!result.IsSuccess))
 			{
 				oResult = oResult.Add(result);
 				oResult = oResult.Add(new Result(3912003L, ResultSeverity.ValidationError, base.LoadLocalString("Component_ErrorRequired", new string[] {"ParentKey", "GroupHierarchy"})));

@@ -189,7 +189,7 @@ namespace Welririx.Property
 			{
 				completeResult = ((IComponent)Group).CheckRequiredIDs();
 			}
-			if (((IComponent)Group).IsNullRec || IsNull("GROUPKEY") || !(completeResult.IsSuccess))
+			if (Group == null || ((IComponent)Group).IsNullRec || IsNull("GROUPKEY") || !(completeResult.IsSuccess))
 			{
 				 result = result.Add(completeResult);
 				result = result.Add(new Result(3945000L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "Group", "GroupMaterialLink")));
@@ -199,7 +199,7 @@ namespace Welririx.Property
 			{
 				completeResult = ((IComponent)Material).CheckRequiredIDs();
 			}
-			if (((IComponent)Material).IsNullRec || IsNull("MATERIAL") || !(completeResult.IsSuccess))
+			if (Material == null || ((IComponent)Material).IsNullRec || IsNull("MATERIAL") || !(completeResult.IsSuccess))
 			{
 				 result = result.Add(completeResult);
 				result = result.Add(new Result(3945002L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "Material", "GroupMaterialLink")));

@@ -218,7 +218,7 @@ namespace Welririx.Property
             {
                 tempResult = GroupKey.CheckRequiredIDs();
             }
-            if (GroupKey.IsNullRec || IsNull("GROUPKEY") || !tempResult.IsSuccess)
+            if (GroupKey == null || GroupKey.IsNullRec || IsNull("GROUPKEY") || !tempResult.IsSuccess)
             {
                 oResult = oResult.Add(tempResult); // Add the reason as well ...
                 oResult = oResult.Add(new Result(3909000, ResultSeverity.Critical,
@@ -229,7 +229,7 @@ namespace Welririx.Property
             {
                 tempResult = OccupancyKey.CheckRequiredIDs();
             }
-            if (OccupancyKey.IsNullRec || IsNull("OCCUPANCYKEY") || !tempResult.IsSuccess)
+            if (OccupancyKey == null || OccupancyKey.IsNullRec || IsNull("OCCUPANCYKEY") || !tempResult.IsSuccess)
             {
                 oResult = oResult.Add(tempResult); // Add the reason as well ...
                 oResult = oResult.Add(new Result(3909002, ResultSeverity.Critical,

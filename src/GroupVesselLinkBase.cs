@@ -307,7 +307,7 @@ namespace Welririx.Property
 				
 			if (GroupKey != null)
 				checkValueResult = GroupKey.CheckRequiredIDs();
-		    if	((GroupKey.IsNullRec) || (IsNull("GROUPKEY")) || !checkValueResult.IsSuccess)
+		    if	((GroupKey == null) || (GroupKey.IsNullRec) || (IsNull("GROUPKEY")) || !checkValueResult.IsSuccess)
 		    {
 	              checkResult = checkResult.Add(checkValueResult);
 					checkResult = checkResult.Add(new Result(3910000, ResultSeverity.Error, 
@@ -316,7 +316,7 @@ namespace Welririx.Property
 				
 			if (VesselKey != null)
 				checkValueResult = VesselKey.CheckRequiredIDs();
-		    if	((VesselKey.IsNullRec) || (IsNull("VESSELKEY")) || !checkValueResult.IsSuccess)
+		    if	((VesselKey == null) || (VesselKey.IsNullRec) || (IsNull("VESSELKEY")) || !checkValueResult.IsSuccess)
 		    {
 	              checkResult = checkResult.Add(checkValueResult);
 					checkResult = checkResult.Add(new Result(3910002, ResultSeverity.Error, 

@@ -46,7 +46,7 @@ namespace Welririx.Property
             {
                 result2 = this.CraneDerrickKey.CheckRequiredIDs();
             }
-            if (this.CraneDerrickKey.IsNullRec || (this.IsNull("PCRANEDERRIKKEY") || !result2.IsSuccess))
+            if (null == this.CraneDerrickKey || this.CraneDerrickKey.IsNullRec || (this.IsNull("PCRANEDERRIKKEY") || !result2.IsSuccess))
             {
                 result = result.Add(result2);
                 result = result.Add(new Result(3952000L, ResultSeverity.ValidationError, base.LoadLocalString("Component_ErrorRequired", new string[] { "CraneDerrickKey", "PropCraneDerrickLink" })));
@@ -55,7 +55,7 @@ namespace Welririx.Property
             {
                 result2 = this.PropertyKey.CheckRequiredIDs();
             }
-            if (this.PropertyKey.IsNullRec || (this.IsNull("PROPKEY") || !result2.IsSuccess))
+            if (null == this.PropertyKey || this.PropertyKey.IsNullRec || (this.IsNull("PROPKEY") || !result2.IsSuccess))
             {
                 result = result.Add(result2);
                 result = result.Add(new Result(3952002L, ResultSeverity.ValidationError, base.LoadLocalString("Component_ErrorRequired", new string[] { "PropertyKey", "PropCraneDerrickLink" })));

@@ -272,13 +272,13 @@ namespace Welririx.Property
 			oResult = base.CheckAllRequired();
 
 			if (ConveyanceKey != null) { oTempResult = ConveyanceKey.CheckRequiredIDs(); }
-			if (ConveyanceKey.IsNullRec || (IsNull("PCONVEYKEY") == true) || (oTempResult.IsSuccess == false))
+			if (ConveyanceKey == null || ConveyanceKey.IsNullRec || (IsNull("PCONVEYKEY") == true) || (oTempResult.IsSuccess == false))
 			{
 				oResult = oResult.Add(oTempResult);
 				oResult = oResult.Add(new Result(3855000L, ResultSeverity.TransactionError, LoadLocalString("Component_ErrorRequired", new string[] { "ConveyanceKey", "PropertyConveyanceLink" })));
 			}
 			if (PropertyKey != null) { oTempResult = PropertyKey.CheckRequiredIDs(); }
-			if (PropertyKey.IsNullRec || (IsNull("PROPKEY") == true) || (oTempResult.IsSuccess == false))
+			if (PropertyKey == null || PropertyKey.IsNullRec || (IsNull("PROPKEY") == true) || (oTempResult.IsSuccess == false))
 			{
 				oResult = oResult.Add(oTempResult);
 				oResult = oResult.Add(new Result(3855002L, ResultSeverity.TransactionError, LoadLocalString("Component_ErrorRequired", new string[] { "PropertyKey", "PropertyConveyanceLink" })));

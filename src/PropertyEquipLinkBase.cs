@@ -214,14 +214,14 @@ namespace Welririx.Property {
 			if (EquipKey != null) {
 				ccResult = ((IComponent)EquipKey).CheckRequiredIDs();
 			} 
-			if (((IComponent)EquipKey).IsNullRec || IsNull("PEQUIPKEY") || !ccResult.IsSuccess) {
+			if (EquipKey == null || ((IComponent)EquipKey).IsNullRec || IsNull("PEQUIPKEY") || !ccResult.IsSuccess) {
 				requiredResult = requiredResult.Add(ccResult);
 				requiredResult = requiredResult.Add(new Result(3852000, ResultSeverity.Error, base.LoadLocalString("Component_ErrorRequired", new string[]{"EquipKey","PropertyEquipLink"})));
 			}
 			if (PropertyKey != null) {
 				ccResult = ((IComponent)PropertyKey).CheckRequiredIDs();
 			} 
-			if (((IComponent)PropertyKey).IsNullRec || IsNull("PROPKEY") || !ccResult.IsSuccess) {
+			if (PropertyKey == null || ((IComponent)PropertyKey).IsNullRec || IsNull("PROPKEY") || !ccResult.IsSuccess) {
 				requiredResult = requiredResult.Add(ccResult);
 				requiredResult = requiredResult.Add(new Result(3852002, ResultSeverity.Error, base.LoadLocalString("Component_ErrorRequired", new string[]{"PropertyKey","PropertyEquipLink"})));
 			}

@@ -290,7 +290,7 @@ namespace Welririx.Property
             {
                 oIDResult = FacadeKey.CheckRequiredIDs();
             }
-            if (FacadeKey.IsNullRec || IsNull("PFACADEKEY") || !oIDResult.IsSuccess)
+            if (FacadeKey == null || FacadeKey.IsNullRec || IsNull("PFACADEKEY") || !oIDResult.IsSuccess)
             {
                 oResult = oResult.Add(oIDResult);
                 oResult = oResult.Add(new Result(3853000, ResultSeverity.Warning,
@@ -299,7 +299,7 @@ namespace Welririx.Property
             {
                 oIDResult = PropertyKey.CheckRequiredIDs();
             }
-            if (PropertyKey.IsNullRec || IsNull("PROPKEY") || !oIDResult.IsSuccess)
+            if (PropertyKey == null || PropertyKey.IsNullRec || IsNull("PROPKEY") || !oIDResult.IsSuccess)
             {
                 oResult = oResult.Add(oIDResult);
                 oResult = oResult.Add(new Result(3853002, ResultSeverity.Warning,

@@ -45,7 +45,7 @@ namespace Welririx.Property
             {
                 result2 = ((IComponent) this.GroupKey).CheckRequiredIDs();
             }
-            if ((((IComponent) this.GroupKey).IsNullRec || base.IsNull("GROUPKEY")) || !result2.IsSuccess)
+            if (((this.GroupKey == null || ((IComponent) this.GroupKey).IsNullRec) || base.IsNull("GROUPKEY")) || !result2.IsSuccess)
             {
                 success = success.Add(result2);
                 success = success.Add(new Result(3906000L, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorRequired", new string[] { "GroupKey", "PropertyInformationGroupLink" })));
@@ -54,7 +54,7 @@ namespace Welririx.Property
             {
                 result2 = ((IComponent) this.PropertyKey).CheckRequiredIDs();
             }
-            if ((((IComponent) this.PropertyKey).IsNullRec || base.IsNull("PROPKEY")) || !result2.IsSuccess)
+            if (((this.PropertyKey == null || ((IComponent) this.PropertyKey).IsNullRec) || base.IsNull("PROPKEY")) || !result2.IsSuccess)
             {
                 success = success.Add(result2);
                 success = success.Add(new Result(3906002L, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorRequired", new string[] { "PropertyKey", "PropertyInformationGroupLink" })));

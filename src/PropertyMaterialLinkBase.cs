@@ -211,7 +211,7 @@ namespace Welririx.Property
 			{
 				oRes = MaterialKey.CheckRequiredIDs();
 			}
-			if(MaterialKey.IsNullRec || IsNull("PMATERIALKEY") || !oRes.IsSuccess)
+			if(MaterialKey == null || MaterialKey.IsNullRec || IsNull("PMATERIALKEY") || !oRes.IsSuccess)
 			{
 				oResult = oResult.Add(oRes);
 				oResult = oResult.Add( new Result(3854000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "MaterialKey", "PropertyMaterialLink")));
@@ -220,7 +220,7 @@ namespace Welririx.Property
 			{
 				oRes = PropertyKey.CheckRequiredIDs();
 			}
-			if(PropertyKey.IsNullRec || IsNull("PROPKEY") || !oRes.IsSuccess)
+			if(PropertyKey == null || PropertyKey.IsNullRec || IsNull("PROPKEY") || !oRes.IsSuccess)
 			{
 				oResult = oResult.Add(oRes);
 				oResult = oResult.Add( new Result(3854002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "PropertyKey", "PropertyMaterialLink")));

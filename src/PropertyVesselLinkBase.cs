@@ -298,7 +298,7 @@ namespace Welririx.Property
 			//FK to Welririx.Property.IPropertyInformation Required Check
 			if (PropertyKey != null)
 				FKeyRes = ((IPropertyInformation)PropertyKey).CheckRequiredIDs();
-			if (((IPropertyInformation)PropertyKey).IsNullRec || IsNull("PROPKEY") || !FKeyRes.IsSuccess)
+			if (PropertyKey == null || ((IPropertyInformation)PropertyKey).IsNullRec || IsNull("PROPKEY") || !FKeyRes.IsSuccess)
 			{
 				Res = Res.Add(FKeyRes);
 				Res = Res.Add(new Result(3851000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "PropertyKey", "PropertyVesselLink")));
@@ -307,7 +307,7 @@ namespace Welririx.Property
 			//FK to Welririx.Property.IPropertyVessels Required Check
 			if (VesselKey != null)
 				FKeyRes = ((IPropertyVessels)VesselKey).CheckRequiredIDs();
-			if (((IPropertyVessels)VesselKey).IsNullRec || IsNull("PVESSELKEY") || !FKeyRes.IsSuccess)
+			if (VesselKey == null || ((IPropertyVessels)VesselKey).IsNullRec || IsNull("PVESSELKEY") || !FKeyRes.IsSuccess)
 			{
 				Res = Res.Add(FKeyRes);
 				Res = Res.Add(new Result(3851002, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "VesselKey", "PropertyVesselLink")));
