@@ -116,7 +116,7 @@ namespace Welririx.Property {
                         }
                     }
                     else {
-                        result = new Welririx.Core.Result(((long)(28011)), Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        result = new Welririx.Core.Result(Welririx.Core.GenericCoreResultCodes.ComponentErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                             name,
                                             "System.String",
                                             System.Convert.ToString(value)}));

@@ -47,7 +47,7 @@ namespace Welririx.Property
                     // An exception rolls back first, then adds a severe result carrying the
                     // exception under code 2031.
                     oTransactionResult = oTransactionResult + RollBackTransaction("A_1054_3943");
-                    oTransactionResult = oTransactionResult + new Result(2031, ResultSeverity.Severe, ex);
+                    oTransactionResult = oTransactionResult + new Result((long)Errors.ComponentErrorAdd, ResultSeverity.Severe, ex);
                 }
             }
             return oTransactionResult;
@@ -80,7 +80,7 @@ namespace Welririx.Property
                 {
                     oTransactionResult = oTransactionResult + RollBackTransaction("U_1054_3943");
                     // Code 2032 marks an exception thrown during update.
-                    oTransactionResult = oTransactionResult + new Result(2032, ResultSeverity.Severe, ex);
+                    oTransactionResult = oTransactionResult + new Result((long)Errors.ComponentErrorUpdate, ResultSeverity.Severe, ex);
                 }
             }
             return oTransactionResult;
@@ -112,7 +112,7 @@ namespace Welririx.Property
                 catch (Exception ex)
                 {
                     oTransactionResult = oTransactionResult + RollBackTransaction("D_1054_3943");
-                    oTransactionResult = oTransactionResult + new Result(2033, ResultSeverity.Severe, ex);
+                    oTransactionResult = oTransactionResult + new Result((long)Errors.ComponentErrorDelete, ResultSeverity.Severe, ex);
                 }
             }
             return oTransactionResult;

@@ -74,7 +74,7 @@ namespace Welririx.Property
           }
 
           oResult = GetChild(@"Welririx.Property.PropertyConveyance", @"Conveyance", ref component, true);
-          if (oResult[0].Code == 30)
+          if (oResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
           {
             ((IPropertyConveyanceBase)(component)).PropertyConveyanceKey = _groupConveyanceLinkBaseData.CONVEYANCE;
           }
@@ -147,7 +147,7 @@ namespace Welririx.Property
           }
 
           oResult = GetChild(@"Welririx.Property.PropertyGroup", @"Group", ref component, true);
-          if (oResult[0].Code == 30)
+          if (oResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
           {
             ((IPropertyGroupBase)(component)).GroupKey = _groupConveyanceLinkBaseData.GROUPKEY;
           }
@@ -675,7 +675,7 @@ namespace Welririx.Property
               }
               else
               {
-                result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
               }
 
               break;
@@ -703,7 +703,7 @@ namespace Welririx.Property
               }
               else
               {
-                result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
               }
 
               break;
@@ -732,7 +732,7 @@ namespace Welririx.Property
               }
               else
               {
-                result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
               }
 
               break;
@@ -761,7 +761,7 @@ namespace Welririx.Property
               }
               else
               {
-                result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
               }
 
               break;
@@ -789,7 +789,7 @@ namespace Welririx.Property
               }
               else
               {
-                result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
               }
 
               break;
@@ -817,7 +817,7 @@ namespace Welririx.Property
               }
               else
               {
-                result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
               }
 
               break;

@@ -51,7 +51,7 @@ namespace Welririx.Property
 					// always rolled back and the caller gets a Result with code 2031 instead of a
 					// throw.
 					result += RollBackTransaction("A_1054_3949");
-					result += new Welririx.Core.Result(2031, ResultSeverity.Error, e);
+					result += new Welririx.Core.Result((long)Errors.ComponentErrorAdd, ResultSeverity.Error, e);
 				}
 			}
 			return result;
@@ -87,7 +87,7 @@ namespace Welririx.Property
 				catch(Exception e)
 				{
 					result += RollBackTransaction("U_1054_3949");
-					result += new Welririx.Core.Result(2032, ResultSeverity.Error, e);
+					result += new Welririx.Core.Result((long)Errors.ComponentErrorUpdate, ResultSeverity.Error, e);
 				}
 			}
 			return result;
@@ -123,7 +123,7 @@ namespace Welririx.Property
 					result += RollBackTransaction("D_1054_3949");
 					// Each operation reports its own code (2031 add, 2032 update, 2033 delete), so
 					// keep the codes distinct if more operations are added.
-					result += new Welririx.Core.Result(2033, ResultSeverity.Error, e);
+					result += new Welririx.Core.Result((long)Errors.ComponentErrorDelete, ResultSeverity.Error, e);
 				}
 			}
 			return result;

@@ -53,7 +53,7 @@ namespace Welririx.Property
                     _groupCraneDerrickBaseData.SetNotNull("CRANEDERRICK");
                 }
                 oRes = GetChild("Welririx.Property.PropertyCraneDerrick", "CraneDerrick", ref cbo, true);
-                if (oRes[0].Code == 30)
+                if (oRes[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
                 {
                     ((IPropertyCraneDerrickBase)(IPropertyCraneDerrick)cbo).PropertyCraneDerrickKey = _groupCraneDerrickBaseData.CRANEDERRICK;
                 }
@@ -114,7 +114,7 @@ namespace Welririx.Property
                     _groupCraneDerrickBaseData.SetNotNull("GROUPKEY");
                 }
                 oRes = GetChild("Welririx.Property.PropertyGroup", "Group", ref cbo, true);
-                if (oRes[0].Code == 30)
+                if (oRes[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
                 {
                     ((IPropertyGroupBase)(IPropertyGroup)cbo).GroupKey = _groupCraneDerrickBaseData.GROUPKEY;
                 }
@@ -507,7 +507,7 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        oRes = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+                        oRes = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
                     }
                     break;
                 case "ADDDTTM":
@@ -534,7 +534,7 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        oRes = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+                        oRes = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
                     }
                     break;
                 case "CRANEDERRICK":
@@ -560,7 +560,7 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        oRes = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                        oRes = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                     }
                     break;
                 case "GROUPKEY":
@@ -586,7 +586,7 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        oRes = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                        oRes = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                     }
                     break;
                 case "MODBY":
@@ -613,7 +613,7 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        oRes = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+                        oRes = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
                     }
                     break;
                 case "MODDTTM":
@@ -640,7 +640,7 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        oRes = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+                        oRes = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
                     }
                     break;
                 default:

@@ -44,7 +44,7 @@ namespace Welririx.Property
 					// The transaction was already begun here, so it must be rolled back before the
 					// exception is recorded as error 2031.
 					result += RollBackTransaction("A_1054_3946");
-					result += new Result(2031L, ResultSeverity.Error, ex);
+					result += new Result((long)Errors.ComponentErrorAdd, ResultSeverity.Error, ex);
 				}
 			}
 			return result;
@@ -72,7 +72,7 @@ namespace Welririx.Property
 				catch (System.Exception ex)
 				{
 					result += RollBackTransaction("U_1054_3946");
-					result += new Result(2032L, ResultSeverity.Error, ex);
+					result += new Result((long)Errors.ComponentErrorUpdate, ResultSeverity.Error, ex);
 				}
 			}
 			return result;
@@ -99,7 +99,7 @@ namespace Welririx.Property
 				catch (System.Exception ex)
 				{
 					result += RollBackTransaction("D_1054_3946");
-					result += new Result(2033L, ResultSeverity.Error, ex);
+					result += new Result((long)Errors.ComponentErrorDelete, ResultSeverity.Error, ex);
 				}
 			}
 			return result;

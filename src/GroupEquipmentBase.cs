@@ -67,7 +67,7 @@ namespace Welririx.Property {
                 }
                 oResult = GetChild("Welririx.Property.PropertyEquipment", "Equipment", 
                     ref oComp, true);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated) {
                     ((IPropertyEquipmentBase)(IPropertyEquipment)oComp).PropertyEquipmentKey 
                         = _groupEquipmentBaseData.EQUIPMENT;
                 } else if (oComp != null) {
@@ -120,7 +120,7 @@ namespace Welririx.Property {
                 }
                 oResult = GetChild("Welririx.Property.PropertyGroup", "Group", 
                     ref oComp, true);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated) {
                     ((IPropertyGroupBase)(IPropertyGroup)oComp).GroupKey 
                         = _groupEquipmentBaseData.GROUPKEY;
                 } else if (oComp != null) {
@@ -518,7 +518,7 @@ namespace Welririx.Property {
                             _groupEquipmentBaseData.SetNotNull("ADDBY");
                         }
                     } else {
-                        oResult = new Result(28011L, ResultSeverity.Error, 
+                        oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, 
                             LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
@@ -538,7 +538,7 @@ namespace Welririx.Property {
                             _groupEquipmentBaseData.SetNotNull("ADDDTTM");
                         }
                     } else {
-                        oResult = new Result(28011L, ResultSeverity.Error, 
+                        oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, 
                             LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
@@ -558,7 +558,7 @@ namespace Welririx.Property {
                             _groupEquipmentBaseData.SetNotNull("EQUIPMENT");
                         }
                     } else {
-                        oResult = new Result(28011L, ResultSeverity.Error, 
+                        oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, 
                             LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
@@ -578,7 +578,7 @@ namespace Welririx.Property {
                             _groupEquipmentBaseData.SetNotNull("GROUPKEY");
                         }
                     } else {
-                        oResult = new Result(28011L, ResultSeverity.Error, 
+                        oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, 
                             LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
@@ -598,7 +598,7 @@ namespace Welririx.Property {
                             _groupEquipmentBaseData.SetNotNull("MODBY");
                         }
                     } else {
-                        oResult = new Result(28011L, ResultSeverity.Error, 
+                        oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, 
                             LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
@@ -618,7 +618,7 @@ namespace Welririx.Property {
                             _groupEquipmentBaseData.SetNotNull("MODDTTM");
                         }
                     } else {
-                        oResult = new Result(28011L, ResultSeverity.Error, 
+                        oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, 
                             LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;

@@ -219,7 +219,7 @@ namespace Welririx.Property
 					break;
 					}
 
-					result = new Result((long)28011, 
+					result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, 
 										ResultSeverity.Error,
 										LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
@@ -249,7 +249,7 @@ namespace Welririx.Property
 					break;
 					}
 
-					result = new Result((long)28011, 
+					result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, 
 										ResultSeverity.Error,
 										LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;

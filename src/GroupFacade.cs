@@ -51,7 +51,7 @@ namespace Welririx.Property
 					// already gathered.
 					oResult = oResult + RollBackTransaction("A_1054_3947");
 					
-					oResult = oResult + new Result(2031, ResultSeverity.Error, e);
+					oResult = oResult + new Result((long)Errors.ComponentErrorAdd, ResultSeverity.Error, e);
 				}
 			}
 
@@ -83,7 +83,7 @@ namespace Welririx.Property
 				{
 					oResult = oResult + RollBackTransaction("U_1054_3947");
 					
-					oResult = oResult + new Result(2032, ResultSeverity.Error, e);
+					oResult = oResult + new Result((long)Errors.ComponentErrorUpdate, ResultSeverity.Error, e);
 				}
 			}
 
@@ -115,7 +115,7 @@ namespace Welririx.Property
 				{
 					oResult = oResult + RollBackTransaction("D_1054_3947");
 					
-					oResult = oResult + new Result(2033, ResultSeverity.Error, e);
+					oResult = oResult + new Result((long)Errors.ComponentErrorDelete, ResultSeverity.Error, e);
 				}
 			}
 

@@ -70,7 +70,7 @@ namespace Welririx.Property
                 
 				oResult = GetChild("Welririx.Property.PropertyFacade", "Facade", ref oComponent, true);
 				
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{
                     ((IPropertyFacadeBase)oComponent).PropertyFacadeKey = _groupFacadeBaseData.FACADE;
 				}
@@ -143,7 +143,7 @@ namespace Welririx.Property
                 
 				oResult = GetChild("Welririx.Property.PropertyGroup", "Group", ref oComponent, true);
 				
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{
                     ((IPropertyGroupBase)oComponent).GroupKey = _groupFacadeBaseData.GROUPKEY;
 				}
@@ -590,7 +590,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -620,7 +620,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -650,7 +650,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -680,7 +680,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -710,7 +710,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					
 					break;
@@ -740,7 +740,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					
 					break;

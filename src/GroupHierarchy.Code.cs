@@ -52,7 +52,7 @@ namespace Welririx.Property
           // An exception means AddInternal may have written part of the row, so the rollback comes
           // first and error 2031 is appended after it, keeping both in the result.
           oResult += base.RollBackTransaction("A_1054_3912");
-          oResult += new Core.Result(2031L, Core.ResultSeverity.Error, ex);
+          oResult += new Core.Result((long)Welririx.Core.Errors.ComponentErrorAdd, Core.ResultSeverity.Error, ex);
         }
       }
       return oResult;
@@ -90,7 +90,7 @@ namespace Welririx.Property
         {
           oResult += base.RollBackTransaction("U_1054_3912");
           // Error 2032 marks an exception during update, after the same rollback as for add.
-          oResult += new Core.Result(2032L, Core.ResultSeverity.Error, ex);
+          oResult += new Core.Result((long)Welririx.Core.Errors.ComponentErrorUpdate, Core.ResultSeverity.Error, ex);
         }
       }
       return oResult;
@@ -133,7 +133,7 @@ namespace Welririx.Property
           oResult += base.RollBackTransaction("D_1054_3912");
           // Error 2033 marks an exception during delete; the same begin, commit or roll back
           // pattern applies with the "D_1054_3912" name.
-          oResult += new Core.Result(2033L, Core.ResultSeverity.Error, ex);
+          oResult += new Core.Result((long)Welririx.Core.Errors.ComponentErrorDelete, Core.ResultSeverity.Error, ex);
         }
       }
       return oResult;

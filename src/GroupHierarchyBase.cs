@@ -65,7 +65,7 @@ namespace Welririx.Property
 					_groupHierarchyBaseData.SetNotNull("CHILDKEY");
 				}
 				result = base.GetChild("Welririx.Property.PropertyGroup", "ChildKey", ref component, true);
-				if (result[0].Code == 30L)
+				if (result[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{
 					((IPropertyGroup) component).GroupKey = _groupHierarchyBaseData.CHILDKEY;
 					oResult = (IPropertyGroup) component;
@@ -170,7 +170,7 @@ namespace Welririx.Property
 					_groupHierarchyBaseData.SetNotNull("PARENTKEY");
 				}
 				result = base.GetChild("Welririx.Property.PropertyGroup", "ParentKey", ref component, true);
-				if (result[0].Code == 30L)
+				if (result[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{
 					((IPropertyGroup) component).GroupKey = _groupHierarchyBaseData.PARENTKEY;
 					oResult = (IPropertyGroup) component;
@@ -586,7 +586,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				}
@@ -615,7 +615,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				}
@@ -644,7 +644,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				}
@@ -672,7 +672,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				}
@@ -701,7 +701,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				}
@@ -730,7 +730,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
 					break;
 				}
@@ -759,7 +759,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
 					break;
 				}

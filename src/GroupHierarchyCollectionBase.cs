@@ -283,7 +283,7 @@ namespace Welririx.Property
           } 
           else
           {
-            oRes = new Core.Result(28011L, Core.ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+            oRes = new Core.Result(Welririx.Core.GenericCoreResultCodes.ComponentErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
           break;
         case "HIERKEY":
@@ -309,7 +309,7 @@ namespace Welririx.Property
           } 
           else
           {
-            oRes = new Core.Result(28011L, Core.ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+            oRes = new Core.Result(Welririx.Core.GenericCoreResultCodes.ComponentErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
           break;
         case "PARENTKEY":
@@ -334,7 +334,7 @@ namespace Welririx.Property
           } 
           else
           {
-            oRes = new Core.Result(28011L, Core.ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+            oRes = new Core.Result(Welririx.Core.GenericCoreResultCodes.ComponentErrorInvalidValue, Core.ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
           break;
         default:

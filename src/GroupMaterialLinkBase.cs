@@ -51,7 +51,7 @@ namespace Welririx.Property
 				}
 				result = GetChild("Welririx.Property.PropertyGroup",
 					"Group", ref aChild, true);
-				if (result[0].Code == 30L)
+				if (result[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{
 					((IPropertyGroupBase)aChild).GroupKey = _groupMaterialLinkBaseData.GROUPKEY;
 				}			
@@ -113,7 +113,7 @@ namespace Welririx.Property
 				}
 				result = GetChild("Welririx.Property.PropertyMaterial",
 					"Material", ref aChild, true);
-				if (result[0].Code == 30L)
+				if (result[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{
 					((IPropertyMaterialBase)aChild).PropertyMaterialKey = _groupMaterialLinkBaseData.MATERIAL;
 				}			
@@ -488,7 +488,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM":
@@ -513,7 +513,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "GROUPKEY":
@@ -539,7 +539,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "MATERIAL":
@@ -565,7 +565,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "MODBY":
@@ -590,7 +590,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM":
@@ -615,7 +615,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				default:

@@ -64,7 +64,7 @@ namespace Welririx.Property
                     _groupOccupancyLinkBaseData.SetNotNull("GROUPKEY");
                 }
                 oResult = GetChild("Welririx.Property.PropertyGroup", "GroupKey", ref oChild, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
                 {
                     ((IPropertyGroup)oChild).GroupKey = _groupOccupancyLinkBaseData.GROUPKEY; 
                 }
@@ -129,7 +129,7 @@ namespace Welririx.Property
                     _groupOccupancyLinkBaseData.SetNotNull("OCCUPANCYKEY");
                 }
                 oResult = GetChild("Welririx.Property.PropertyOccupancy", "OccupancyKey", ref oChild, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
                 {
                     ((IPropertyOccupancy)oChild).PropertyOccupancyKey = _groupOccupancyLinkBaseData.OCCUPANCYKEY; 
                 }
@@ -569,7 +569,7 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error,
+                        oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error,
                                   LoadLocalString("Component_ErrorInvalidValue",
                                   name, "System.String", Convert.ToString(value)));
                     }
@@ -596,7 +596,7 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error,
+                        oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error,
                                   LoadLocalString("Component_ErrorInvalidValue",
                                   name, "System.DateTime", Convert.ToString(value)));
                     }
@@ -626,7 +626,7 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error,
+                        oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error,
                                   LoadLocalString("Component_ErrorInvalidValue",
                                   name, "System.Int32", Convert.ToString(value)));
                     }
@@ -653,7 +653,7 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error,
+                        oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error,
                                   LoadLocalString("Component_ErrorInvalidValue",
                                   name, "System.String", Convert.ToString(value)));
                     }
@@ -680,7 +680,7 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error,
+                        oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error,
                                   LoadLocalString("Component_ErrorInvalidValue",
                                   name, "System.DateTime", Convert.ToString(value)));
                     }
@@ -710,7 +710,7 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error,
+                        oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error,
                                   LoadLocalString("Component_ErrorInvalidValue",
                                   name, "System.Int32", Convert.ToString(value)));
                     }

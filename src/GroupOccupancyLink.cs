@@ -39,7 +39,7 @@ namespace Welririx.Property
 						// An exception thrown after BeginTransaction still rolls back, then adds
 						// error 2031 carrying the exception.
 						lResult += RollBackTransaction("A_1054_3909");
-						lResult += new Result(2031, ResultSeverity.Error, e);
+						lResult += new Result((long)Errors.ComponentErrorAdd, ResultSeverity.Error, e);
 					}
 				}
 
@@ -67,7 +67,7 @@ namespace Welririx.Property
 					catch (Exception e)
 					{
 						lResult += RollBackTransaction("U_1054_3909");
-						lResult += new Result(2032, ResultSeverity.Error, e);
+						lResult += new Result((long)Errors.ComponentErrorUpdate, ResultSeverity.Error, e);
 					}
 				}
 
@@ -94,7 +94,7 @@ namespace Welririx.Property
 					catch (Exception e)
 					{
 						lResult += RollBackTransaction("D_1054_3909");
-						lResult += new Result(2033, ResultSeverity.Error, e);
+						lResult += new Result((long)Errors.ComponentErrorDelete, ResultSeverity.Error, e);
 					}
 				}
 

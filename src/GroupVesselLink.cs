@@ -34,7 +34,7 @@ namespace Welririx.Property
 					// An exception rolls back first, then records error 2031 carrying the
 					// exception, so the thrown error is never lost.
 					result += RollBackTransaction("A_1054_3910");
-					result += new Welririx.Core.Result(2031, Welririx.Core.ResultSeverity.Error, exception);
+					result += new Welririx.Core.Result((long)Welririx.Core.Errors.ComponentErrorAdd, Welririx.Core.ResultSeverity.Error, exception);
 				}
 			}
 			// When BeginTransaction fails, nothing is written and its failure is returned as is.
@@ -63,7 +63,7 @@ namespace Welririx.Property
 				catch(Exception exception)
 				{
 					result += RollBackTransaction("U_1054_3910");
-					result += new Welririx.Core.Result(2032, Welririx.Core.ResultSeverity.Error, exception);
+					result += new Welririx.Core.Result((long)Welririx.Core.Errors.ComponentErrorUpdate, Welririx.Core.ResultSeverity.Error, exception);
 				}
 			}
 			return result;
@@ -91,7 +91,7 @@ namespace Welririx.Property
 				catch(Exception exception)
 				{
 					result += RollBackTransaction("D_1054_3910");
-					result += new Welririx.Core.Result(2033, Welririx.Core.ResultSeverity.Error, exception);
+					result += new Welririx.Core.Result((long)Welririx.Core.Errors.ComponentErrorDelete, Welririx.Core.ResultSeverity.Error, exception);
 				}
 			}
 			return result;

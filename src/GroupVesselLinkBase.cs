@@ -646,7 +646,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						sysResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.String).FullName, Convert.ToString(value)));
+						sysResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.String).FullName, Convert.ToString(value)));
 					}
 					break;
 				}
@@ -668,7 +668,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						sysResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.DateTime).FullName, Convert.ToString(value)));
+						sysResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.DateTime).FullName, Convert.ToString(value)));
 					}
 					break;
 				}
@@ -692,7 +692,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						sysResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).FullName, Convert.ToString(value)));
+						sysResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).FullName, Convert.ToString(value)));
 					}
 					break;
 				}
@@ -714,7 +714,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						sysResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.String).FullName, Convert.ToString(value)));
+						sysResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.String).FullName, Convert.ToString(value)));
 					}
 					break;
 				}
@@ -736,7 +736,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						sysResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.DateTime).FullName, Convert.ToString(value)));
+						sysResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.DateTime).FullName, Convert.ToString(value)));
 					}
 					break;
 				}
@@ -760,7 +760,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						sysResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).FullName, Convert.ToString(value)));
+						sysResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, typeof(System.Int32).FullName, Convert.ToString(value)));
 					}
 					break;
 				}

@@ -166,7 +166,7 @@ namespace Welririx.Property
 					_propertyOccupancyBaseData.SetNotNull("APPBY");
 				}
 				addedResult = base.GetChild("Welririx.Resources.Employee", "ApprovedBy", ref childComponent, true);
-				if (addedResult[0].Code == 30L)
+				if (addedResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 					((Welririx.Resources.IEmployeeBase)childComponent).EmployeeID = _propertyOccupancyBaseData.APPBY;
 				else if (childComponent != null)
 				{
@@ -280,7 +280,7 @@ namespace Welririx.Property
 					_propertyOccupancyBaseData.SetNotNull("BUILDINGCODEOCCUPGROUP");
 				}
 				addedResult = base.GetChild("Welririx.Property.BCOccupancyGroup", "BuildingCodeOccupancyGroup", ref childComponent, true);
-				if (addedResult[0].Code == 30L)
+				if (addedResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 					((Welririx.Core.Business.IComponentCode)childComponent).Code = _propertyOccupancyBaseData.BUILDINGCODEOCCUPGROUP;
 				else if (childComponent != null)
 				{
@@ -329,7 +329,7 @@ namespace Welririx.Property
 					_propertyOccupancyBaseData.SetNotNull("CODE");
 				}
 				addedResult = base.GetChild("Welririx.Property.PropertyOccupancyCode", "Code", ref childComponent, true);
-				if (addedResult[0].Code == 30L)
+				if (addedResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 					((Welririx.Core.Business.IComponentCode)childComponent).Code = _propertyOccupancyBaseData.CODE;
 				else if (childComponent != null)
 				{
@@ -466,7 +466,7 @@ namespace Welririx.Property
 			{
 				IComponent childComponent = null;
 				Welririx.Core.Result addedResult = base.GetChild("Welririx.Property.GroupOccupancyLinkCollection", "GroupOccupancyLinks", ref childComponent);
-				if (addedResult[0].Code == 30L)
+				if (addedResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 					((Welririx.Property.IGroupOccupancyLinkCollectionBase)childComponent).OccupancyKey = _propertyOccupancyBaseData.POCCUPKEY;
 				return (Welririx.Property.IGroupOccupancyLinkCollection)childComponent;
 			}
@@ -672,7 +672,7 @@ namespace Welririx.Property
 			{
 				IComponent childComponent = null;
 				Welririx.Core.Result addedResult = base.GetChild("Welririx.Property.PropertyOccupancyLinkCollection", "PropertyOccupancyLinks", ref childComponent);
-				if (addedResult[0].Code == 30L)
+				if (addedResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 					((Welririx.Property.IPropertyOccupancyLinkCollectionBase)childComponent).OccupancyKey = _propertyOccupancyBaseData.POCCUPKEY;
 				return (Welririx.Property.IPropertyOccupancyLinkCollection)childComponent;
 			}
@@ -684,7 +684,7 @@ namespace Welririx.Property
 			{
 				IComponent childComponent = null;
 				Welririx.Core.Result addedResult = base.GetChild("Welririx.Property.PropertyOccupancyLogCollection", "PropertyOccupancyLogs", ref childComponent);
-				if (addedResult[0].Code == 30L)
+				if (addedResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 					((Welririx.Property.IPropertyOccupancyLogCollectionBase)childComponent).CurrentOccupancy = _propertyOccupancyBaseData.POCCUPKEY;
 				return (Welririx.Property.IPropertyOccupancyLogCollection)childComponent;
 			}
@@ -768,7 +768,7 @@ namespace Welririx.Property
 					_propertyOccupancyBaseData.SetNotNull("STATUS");
 				}
 				addedResult = base.GetChild("Welririx.Property.PropertyDetailStatus", "Status", ref childComponent, true);
-				if (addedResult[0].Code == 30L)
+				if (addedResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 					((Welririx.Core.Business.IComponentCode)childComponent).Code = _propertyOccupancyBaseData.STATUS;
 				else if (childComponent != null)
 				{
@@ -817,7 +817,7 @@ namespace Welririx.Property
 					_propertyOccupancyBaseData.SetNotNull("TYPE");
 				}
 				addedResult = base.GetChild("Welririx.Property.PropertyOccupancyType", "Type", ref childComponent, true);
-				if (addedResult[0].Code == 30L)
+				if (addedResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 					((Welririx.Core.Business.IComponentCode)childComponent).Code = _propertyOccupancyBaseData.TYPE;
 				else if (childComponent != null)
 				{
@@ -931,7 +931,7 @@ namespace Welririx.Property
 					_propertyOccupancyBaseData.SetNotNull("ZONEUSEGRP");
 				}
 				addedResult = base.GetChild("Welririx.Property.PropertyZoneUseGroup", "ZoneUseGroup", ref childComponent, true);
-				if (addedResult[0].Code == 30L)
+				if (addedResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 					((Welririx.Core.Business.IComponentCode)childComponent).Code = _propertyOccupancyBaseData.ZONEUSEGRP;
 				else if (childComponent != null)
 				{
@@ -1783,7 +1783,7 @@ namespace Welririx.Property
 							_propertyOccupancyBaseData.SetNotNull("ADDBY");
 					}
 					else
-						returnResult = new Welririx.Core.Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						returnResult = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					break;
 				case "ADDDTTM":
 					if (this.CanAutoLoad(name))
@@ -1803,7 +1803,7 @@ namespace Welririx.Property
 							_propertyOccupancyBaseData.SetNotNull("ADDDTTM");
 					}
 					else
-						returnResult = new Welririx.Core.Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						returnResult = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					break;
 				case "APPBY":
 					if (this.CanAutoLoad(name))
@@ -1823,7 +1823,7 @@ namespace Welririx.Property
 							_propertyOccupancyBaseData.SetNotNull("APPBY");
 					}
 					else
-						returnResult = new Welririx.Core.Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						returnResult = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					break;
 				case "BCHABITABLEROOMS":
 					if (this.CanAutoLoad(name))
@@ -1843,7 +1843,7 @@ namespace Welririx.Property
 							_propertyOccupancyBaseData.SetNotNull("BCHABITABLEROOMS");
 					}
 					else
-						returnResult = new Welririx.Core.Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						returnResult = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					break;
 				case "BUILDINGCODEHABITABLEROOMS":
 					if (this.CanAutoLoad(name))
@@ -1863,7 +1863,7 @@ namespace Welririx.Property
 							_propertyOccupancyBaseData.SetNotNull("BUILDINGCODEHABITABLEROOMS");
 					}
 					else
-						returnResult = new Welririx.Core.Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						returnResult = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					break;
 				case "BUILDINGCODEOCCUPGROUP":
 					if (this.CanAutoLoad(name))
@@ -1883,7 +1883,7 @@ namespace Welririx.Property
 							_propertyOccupancyBaseData.SetNotNull("BUILDINGCODEOCCUPGROUP");
 					}
 					else
-						returnResult = new Welririx.Core.Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						returnResult = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					break;
 				case "CODE":
 					if (this.CanAutoLoad(name))
@@ -1903,7 +1903,7 @@ namespace Welririx.Property
 							_propertyOccupancyBaseData.SetNotNull("CODE");
 					}
 					else
-						returnResult = new Welririx.Core.Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						returnResult = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					break;
 				case "COMMENTS":
 					if (this.CanAutoLoad(name))
@@ -1923,7 +1923,7 @@ namespace Welririx.Property
 							_propertyOccupancyBaseData.SetNotNull("COMMENTS");
 					}
 					else
-						returnResult = new Welririx.Core.Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						returnResult = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					break;
 				case "EFFDATE":
 					if (this.CanAutoLoad(name))
@@ -1943,7 +1943,7 @@ namespace Welririx.Property
 							_propertyOccupancyBaseData.SetNotNull("EFFDATE");
 					}
 					else
-						returnResult = new Welririx.Core.Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						returnResult = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					break;
 				case "EXPDATE":
 					if (this.CanAutoLoad(name))
@@ -1963,7 +1963,7 @@ namespace Welririx.Property
 							_propertyOccupancyBaseData.SetNotNull("EXPDATE");
 					}
 					else
-						returnResult = new Welririx.Core.Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						returnResult = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					break;
 				case "LIVELOAD":
 					if (this.CanAutoLoad(name))
@@ -1983,7 +1983,7 @@ namespace Welririx.Property
 							_propertyOccupancyBaseData.SetNotNull("LIVELOAD");
 					}
 					else
-						returnResult = new Welririx.Core.Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						returnResult = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					break;
 				case "LIVEWEIGHTLOAD":
 					if (this.CanAutoLoad(name))
@@ -2003,7 +2003,7 @@ namespace Welririx.Property
 							_propertyOccupancyBaseData.SetNotNull("LIVEWEIGHTLOAD");
 					}
 					else
-						returnResult = new Welririx.Core.Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value)));
+						returnResult = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value)));
 					break;
 				case "LOCATION":
 					if (this.CanAutoLoad(name))
@@ -2023,7 +2023,7 @@ namespace Welririx.Property
 							_propertyOccupancyBaseData.SetNotNull("LOCATION");
 					}
 					else
-						returnResult = new Welririx.Core.Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						returnResult = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					break;
 				case "MAXOCCUPANCY":
 					if (this.CanAutoLoad(name))
@@ -2043,7 +2043,7 @@ namespace Welririx.Property
 							_propertyOccupancyBaseData.SetNotNull("MAXOCCUPANCY");
 					}
 					else
-						returnResult = new Welririx.Core.Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						returnResult = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					break;
 				case "MODBY":
 					if (this.CanAutoLoad(name))
@@ -2063,7 +2063,7 @@ namespace Welririx.Property
 							_propertyOccupancyBaseData.SetNotNull("MODBY");
 					}
 					else
-						returnResult = new Welririx.Core.Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						returnResult = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					break;
 				case "MODDTTM":
 					if (this.CanAutoLoad(name))
@@ -2083,7 +2083,7 @@ namespace Welririx.Property
 							_propertyOccupancyBaseData.SetNotNull("MODDTTM");
 					}
 					else
-						returnResult = new Welririx.Core.Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						returnResult = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					break;
 				case "POCCUPID":
 					if (this.CanAutoLoad(name))
@@ -2103,7 +2103,7 @@ namespace Welririx.Property
 							_propertyOccupancyBaseData.SetNotNull("POCCUPID");
 					}
 					else
-						returnResult = new Welririx.Core.Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						returnResult = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					break;
 				case "POCCUPKEY":
 					if (value is int)
@@ -2124,7 +2124,7 @@ namespace Welririx.Property
 							_propertyOccupancyBaseData.SetNotNull("POCCUPKEY");
 					}
 					else
-						returnResult = new Welririx.Core.Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						returnResult = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					break;
 				case "SQFOOTAGE":
 					if (this.CanAutoLoad(name))
@@ -2144,7 +2144,7 @@ namespace Welririx.Property
 							_propertyOccupancyBaseData.SetNotNull("SQFOOTAGE");
 					}
 					else
-						returnResult = new Welririx.Core.Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						returnResult = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					break;
 				case "SQUAREFOOTAGE":
 					if (this.CanAutoLoad(name))
@@ -2164,7 +2164,7 @@ namespace Welririx.Property
 							_propertyOccupancyBaseData.SetNotNull("SQUAREFOOTAGE");
 					}
 					else
-						returnResult = new Welririx.Core.Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value)));
+						returnResult = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", System.Convert.ToString(value)));
 					break;
 				case "STATUS":
 					if (this.CanAutoLoad(name))
@@ -2184,7 +2184,7 @@ namespace Welririx.Property
 							_propertyOccupancyBaseData.SetNotNull("STATUS");
 					}
 					else
-						returnResult = new Welririx.Core.Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						returnResult = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					break;
 				case "TYPE":
 					if (this.CanAutoLoad(name))
@@ -2204,7 +2204,7 @@ namespace Welririx.Property
 							_propertyOccupancyBaseData.SetNotNull("TYPE");
 					}
 					else
-						returnResult = new Welririx.Core.Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						returnResult = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					break;
 				case "ZONEROOMUNITS":
 					if (this.CanAutoLoad(name))
@@ -2224,7 +2224,7 @@ namespace Welririx.Property
 							_propertyOccupancyBaseData.SetNotNull("ZONEROOMUNITS");
 					}
 					else
-						returnResult = new Welririx.Core.Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						returnResult = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					break;
 				case "ZONEROOMUNITSNO":
 					if (this.CanAutoLoad(name))
@@ -2244,7 +2244,7 @@ namespace Welririx.Property
 							_propertyOccupancyBaseData.SetNotNull("ZONEROOMUNITSNO");
 					}
 					else
-						returnResult = new Welririx.Core.Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						returnResult = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					break;
 				case "ZONEUSEGROUP":
 					if (this.CanAutoLoad(name))
@@ -2264,7 +2264,7 @@ namespace Welririx.Property
 							_propertyOccupancyBaseData.SetNotNull("ZONEUSEGROUP");
 					}
 					else
-						returnResult = new Welririx.Core.Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						returnResult = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					break;
 				case "ZONEUSEGRP":
 					if (this.CanAutoLoad(name))
@@ -2284,7 +2284,7 @@ namespace Welririx.Property
 							_propertyOccupancyBaseData.SetNotNull("ZONEUSEGRP");
 					}
 					else
-						returnResult = new Welririx.Core.Result(28011L, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						returnResult = new Welririx.Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					break;
 				default:
 					returnResult = base.SetDataValue(name, value);

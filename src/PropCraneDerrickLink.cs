@@ -31,7 +31,7 @@ namespace Welririx.Property {
 					// An exception skips the commit, so roll back here before recording the error;
 					// the rollback result is kept alongside it.
 					oResult += RollBackTransaction("A_1054_3952");
-					oResult += new Result(2031, ResultSeverity.Error, exception);
+					oResult += new Result((long)Errors.ComponentErrorAdd, ResultSeverity.Error, exception);
 				}
 			}
 
@@ -52,7 +52,7 @@ namespace Welririx.Property {
 				catch (Exception exception) {
 					oResult += RollBackTransaction("U_1054_3952");
 					// 2032 marks an update exception, as 2031 does for add and 2033 for delete.
-					oResult += new Result(2032, ResultSeverity.Error, exception);
+					oResult += new Result((long)Errors.ComponentErrorUpdate, ResultSeverity.Error, exception);
 				}
 			}
 
@@ -72,7 +72,7 @@ namespace Welririx.Property {
 				}
 				catch (Exception exception) {
 					oResult += RollBackTransaction("D_1054_3952");
-					oResult += new Result(2033, ResultSeverity.Error, exception);
+					oResult += new Result((long)Errors.ComponentErrorDelete, ResultSeverity.Error, exception);
 				}
 			}
 

@@ -313,7 +313,7 @@ namespace Welririx.Property
                     }
                     if (!(value is string))
                     {
-                        success = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                        success = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                     }
                     else
                     {
@@ -340,7 +340,7 @@ namespace Welririx.Property
                     }
                     if (!(value is DateTime))
                     {
-                        success = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+                        success = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
                     }
                     else
                     {
@@ -367,7 +367,7 @@ namespace Welririx.Property
                     }
                     if (!(value is string))
                     {
-                        success = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                        success = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                     }
                     else
                     {
@@ -394,7 +394,7 @@ namespace Welririx.Property
                     }
                     if (!(value is DateTime))
                     {
-                        success = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+                        success = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
                     }
                     else
                     {
@@ -417,7 +417,7 @@ namespace Welririx.Property
                 case "PCRANEDERRIKKEY":
                     if (!(value is int))
                     {
-                        success = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+                        success = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                     }
                     else
                     {
@@ -443,7 +443,7 @@ namespace Welririx.Property
                 case "PROPKEY":
                     if (!(value is int))
                     {
-                        success = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+                        success = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                     }
                     else
                     {
@@ -496,7 +496,7 @@ namespace Welririx.Property
                     this._propCraneDerrickLinkBaseData.SetNotNull("PCRANEDERRIKKEY");
                 }
                 result = base.GetChild("Welririx.Property.PropertyCraneDerrick", "CraneDerrickKey", ref child, true);
-                if (result[0].Code == 30L)
+                if (result[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
                 {
                     ((IPropertyCraneDerrickBase) child).PropertyCraneDerrickKey = this._propCraneDerrickLinkBaseData.PCRANEDERRIKKEY;
                 }
@@ -553,7 +553,7 @@ namespace Welririx.Property
                     this._propCraneDerrickLinkBaseData.SetNotNull("PROPKEY");
                 }
                 result = base.GetChild("Welririx.Property.PropertyInformation", "PropertyKey", ref child, true);
-                if (result[0].Code == 30L)
+                if (result[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
                 {
                     ((IPropertyInformationBase) child).PropertyKey = this._propCraneDerrickLinkBaseData.PROPKEY;
                 }

@@ -208,7 +208,7 @@ namespace Welririx.Property {
 							_propCraneDerrickLinkBaseData.SetNotNull("PCRANEDERRIKKEY");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
 					break;
 				case "PROPKEY" :
 					if (value is int) {
@@ -226,7 +226,7 @@ namespace Welririx.Property {
 							_propCraneDerrickLinkBaseData.SetNotNull("PROPKEY");
 					}
 					else
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", System.Convert.ToString(value)}));
 					break;
 				default :
 					oResult = base.SetDataValue(name, value);

@@ -52,7 +52,7 @@ namespace Welririx.Property
 					// even though the failure is reported; its own result is appended rather than
 					// replacing the one that caused the failure.
 					rslt += base.RollBackTransaction("A_1054_3828");
-					rslt += new Result(2031, ResultSeverity.CriticalError, e);
+					rslt += new Result((long)Errors.ComponentErrorAdd, ResultSeverity.CriticalError, e);
 				}
 			}
 
@@ -90,7 +90,7 @@ namespace Welririx.Property
 				{
 					rslt += base.RollBackTransaction("U_1054_3828");
 					// The code 2032 marks an exception raised during an update.
-					rslt += new Result(2032, ResultSeverity.CriticalError, e);
+					rslt += new Result((long)Errors.ComponentErrorUpdate, ResultSeverity.CriticalError, e);
 				}
 			}
 
@@ -127,7 +127,7 @@ namespace Welririx.Property
 				{
 					rslt += base.RollBackTransaction("D_1054_3828");
 					// The code 2033 marks an exception raised during a delete.
-					rslt += new Result(2033, ResultSeverity.CriticalError, e);
+					rslt += new Result((long)Errors.ComponentErrorDelete, ResultSeverity.CriticalError, e);
 				}
 			}
 

@@ -295,7 +295,7 @@ namespace Welririx.Property
             {
                 IComponent component = null;
                 Result status = GetChild("Welririx.Property.GroupConveyanceLinkCollection", "GroupConveyanceLinkConvey", ref component);
-                if (status[0].Code == 30L)
+                if (status[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
                     ((IGroupConveyanceLinkCollectionBase)((IGroupConveyanceLinkCollection)component)).Conveyance = _propertyConveyanceBaseData.PCONVEYKEY;
                 return (IGroupConveyanceLinkCollection)component;
             }
@@ -567,7 +567,7 @@ namespace Welririx.Property
             {
                 IComponent component = null;
                 Result status = GetChild("Welririx.Property.PropertyConveyanceLinkCollection", "PropertyConveyanceLinks", ref component);
-                if (status[0].Code == 30L)
+                if (status[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
                     ((IPropertyConveyanceLinkCollectionBase)((IPropertyConveyanceLinkCollection)component)).ConveyanceKey = _propertyConveyanceBaseData.PCONVEYKEY;
                 return (IPropertyConveyanceLinkCollection)component;
             }
@@ -737,7 +737,7 @@ namespace Welririx.Property
                 }
 
                 status = GetChild("Welririx.Property.PropertyDetailStatus", "Status", ref component, true);
-                if (status[0].Code == 30L)
+                if (status[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
                     ((IComponentCode)((IPropertyDetailStatus)component)).Code = _propertyConveyanceBaseData.STATUS;
                 else if (component != null)
                 {
@@ -830,7 +830,7 @@ namespace Welririx.Property
                 }
 
                 status = GetChild("Welririx.Property.PropertyConveyanceType", "Type", ref component, true);
-                if (status[0].Code == 30L)
+                if (status[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
                     ((IComponentCode)((IPropertyConveyanceType)component)).Code = _propertyConveyanceBaseData.TYPE;
                 else if (component != null)
                 {
@@ -1461,7 +1461,7 @@ namespace Welririx.Property
                             _propertyConveyanceBaseData.SetNotNull("ADDBY");
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
+                        result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
             {
               name,
               "System.String",
@@ -1486,7 +1486,7 @@ namespace Welririx.Property
                             _propertyConveyanceBaseData.SetNotNull("ADDDTTM");
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
+                        result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
             {
               name,
               "System.DateTime",
@@ -1511,7 +1511,7 @@ namespace Welririx.Property
                             _propertyConveyanceBaseData.SetNotNull("CAPACITY");
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
+                        result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
             {
               name,
               "System.Int32",
@@ -1536,7 +1536,7 @@ namespace Welririx.Property
                             _propertyConveyanceBaseData.SetNotNull("CONVEYANCERISE");
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
+                        result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
             {
               name,
               "System.Double",
@@ -1561,7 +1561,7 @@ namespace Welririx.Property
                             _propertyConveyanceBaseData.SetNotNull("CONVEYANCESPEED");
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
+                        result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
             {
               name,
               "System.Double",
@@ -1586,7 +1586,7 @@ namespace Welririx.Property
                             _propertyConveyanceBaseData.SetNotNull("EFFDATE");
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
+                        result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
             {
               name,
               "System.DateTime",
@@ -1611,7 +1611,7 @@ namespace Welririx.Property
                             _propertyConveyanceBaseData.SetNotNull("EXPDATE");
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
+                        result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
             {
               name,
               "System.DateTime",
@@ -1636,7 +1636,7 @@ namespace Welririx.Property
                             _propertyConveyanceBaseData.SetNotNull("KEYEDACCESS");
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
+                        result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
             {
               name,
               "System.String",
@@ -1661,7 +1661,7 @@ namespace Welririx.Property
                             _propertyConveyanceBaseData.SetNotNull("LOCATION");
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
+                        result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
             {
               name,
               "System.String",
@@ -1686,7 +1686,7 @@ namespace Welririx.Property
                             _propertyConveyanceBaseData.SetNotNull("MFG");
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
+                        result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
             {
               name,
               "System.String",
@@ -1711,7 +1711,7 @@ namespace Welririx.Property
                             _propertyConveyanceBaseData.SetNotNull("MODBY");
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
+                        result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
             {
               name,
               "System.String",
@@ -1736,7 +1736,7 @@ namespace Welririx.Property
                             _propertyConveyanceBaseData.SetNotNull("MODDTTM");
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
+                        result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
             {
               name,
               "System.DateTime",
@@ -1761,7 +1761,7 @@ namespace Welririx.Property
                             _propertyConveyanceBaseData.SetNotNull("OPENINGS");
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
+                        result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
             {
               name,
               "System.Int32",
@@ -1786,7 +1786,7 @@ namespace Welririx.Property
                             _propertyConveyanceBaseData.SetNotNull("PCONVEYID");
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
+                        result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
             {
               name,
               "System.String",
@@ -1813,7 +1813,7 @@ namespace Welririx.Property
                             _propertyConveyanceBaseData.SetNotNull("PCONVEYKEY");
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
+                        result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
             {
               name,
               "System.Int32",
@@ -1838,7 +1838,7 @@ namespace Welririx.Property
                             _propertyConveyanceBaseData.SetNotNull("POWERDOORS");
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
+                        result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
             {
               name,
               "System.String",
@@ -1863,7 +1863,7 @@ namespace Welririx.Property
                             _propertyConveyanceBaseData.SetNotNull("RISE");
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
+                        result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
             {
               name,
               "System.Int32",
@@ -1888,7 +1888,7 @@ namespace Welririx.Property
                             _propertyConveyanceBaseData.SetNotNull("SPEED");
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
+                        result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
             {
               name,
               "System.Int32",
@@ -1913,7 +1913,7 @@ namespace Welririx.Property
                             _propertyConveyanceBaseData.SetNotNull("STATUS");
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
+                        result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
             {
               name,
               "System.String",
@@ -1938,7 +1938,7 @@ namespace Welririx.Property
                             _propertyConveyanceBaseData.SetNotNull("STOPS");
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
+                        result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
             {
               name,
               "System.Int32",
@@ -1963,7 +1963,7 @@ namespace Welririx.Property
                             _propertyConveyanceBaseData.SetNotNull("TYPE");
                     }
                     else
-                        result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
+                        result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]
             {
               name,
               "System.String",

@@ -310,7 +310,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						rslt = new Result(28011,  ResultSeverity.CriticalError, 
+						rslt = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue,  ResultSeverity.CriticalError, 
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 
@@ -346,7 +346,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						rslt = new Result(28011,  ResultSeverity.CriticalError, 
+						rslt = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue,  ResultSeverity.CriticalError, 
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 
@@ -382,7 +382,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						rslt = new Result(28011,  ResultSeverity.CriticalError, 
+						rslt = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue,  ResultSeverity.CriticalError, 
 							base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 

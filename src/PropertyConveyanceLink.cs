@@ -58,7 +58,7 @@ namespace Welririx.Property
                     // open; roll back first, then append code 2031 with the exception so the
                     // failure is fatal.
                     oResult += RollBackTransaction("A_1054_3855");
-                    oResult += new Welririx.Core.Result(2031, ResultSeverity.Fatal, ex);
+                    oResult += new Welririx.Core.Result((long)Errors.ComponentErrorAdd, ResultSeverity.Fatal, ex);
                 }
             }
 
@@ -95,7 +95,7 @@ namespace Welririx.Property
                 {
                     // Same pattern as Add: roll back, then append code 2032 with the exception.
                     oResult += RollBackTransaction("U_1054_3855");
-                    oResult += new Welririx.Core.Result(2032, ResultSeverity.Fatal, ex);
+                    oResult += new Welririx.Core.Result((long)Errors.ComponentErrorUpdate, ResultSeverity.Fatal, ex);
                 }
             }
 
@@ -135,7 +135,7 @@ namespace Welririx.Property
                     // Same pattern as Add: roll back, then append code 2033 with the exception, so
                     // a failed delete leaves the record in place.
                     oResult += RollBackTransaction("D_1054_3855");
-                    oResult += new Welririx.Core.Result(2033, ResultSeverity.Fatal, ex);
+                    oResult += new Welririx.Core.Result((long)Errors.ComponentErrorDelete, ResultSeverity.Fatal, ex);
                 }
             }
 

@@ -116,7 +116,7 @@ namespace Welririx.Property
 				if (_propertyConveyanceLinkBaseData.PCONVEYKEY == NullDefault.IntDefault) { _propertyConveyanceLinkBaseData.PCONVEYKEY = 1; _propertyConveyanceLinkBaseData.SetNotNull("PCONVEYKEY"); }
 
 				oResult = GetChild("Welririx.Property.PropertyConveyance", "ConveyanceKey", ref oChild, true);
-				if (oResult[0].Code == 30L)
+				if (oResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{
 					((IPropertyConveyanceBase)oChild).PropertyConveyanceKey = _propertyConveyanceLinkBaseData.PCONVEYKEY;
 				}
@@ -180,7 +180,7 @@ namespace Welririx.Property
 				if (_propertyConveyanceLinkBaseData.PROPKEY == NullDefault.IntDefault) { _propertyConveyanceLinkBaseData.PROPKEY = 1; _propertyConveyanceLinkBaseData.SetNotNull("PROPKEY"); }
 
 				oResult = GetChild("Welririx.Property.PropertyInformation", "PropertyKey", ref oChild, true);
-				if (oResult[0].Code == 30L)
+				if (oResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{
 					((IPropertyInformationBase)oChild).PropertyKey = _propertyConveyanceLinkBaseData.PROPKEY;
 				}
@@ -566,7 +566,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				case "ADDDTTM":
@@ -590,7 +590,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 					}
 					break;
 				case "MODBY":
@@ -614,7 +614,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				case "MODDTTM":
@@ -638,7 +638,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 					}
 					break;
 				case "PCONVEYKEY":
@@ -664,7 +664,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					}
 					break;
 				case "PROPKEY":
@@ -690,7 +690,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					}
 					break;
 				default:

@@ -46,7 +46,7 @@ namespace Welririx.Property
 					// An exception still rolls the transaction back before it is reported as error
 					// 2031, so no partial insert is committed.
 					result += this.RollBackTransaction("A_1054_4001");
-					result += new Result(2031L, ResultSeverity.Error, err);
+					result += new Result((long)Errors.ComponentErrorAdd, ResultSeverity.Error, err);
 				}
 			}
 			return result;
@@ -79,7 +79,7 @@ namespace Welririx.Property
 				catch (Exception err)
 				{
 					result += this.RollBackTransaction("U_1054_4001");
-					result += new Result(2032L, ResultSeverity.Error, err);
+					result += new Result((long)Errors.ComponentErrorUpdate, ResultSeverity.Error, err);
 				}
 			}
 			return result;
@@ -111,7 +111,7 @@ namespace Welririx.Property
 					// An exception during delete is rolled back first, then reported as error
 					// 2033.
 					result += this.RollBackTransaction("D_1054_4001");
-					result += new Result(2033L, ResultSeverity.Error, err);
+					result += new Result((long)Errors.ComponentErrorDelete, ResultSeverity.Error, err);
 				}
 			}
 			

@@ -50,7 +50,7 @@ namespace Welririx.Property
 					// appended as error 2031 rather than rethrown, so callers must check the
 					// returned Result.
 					loResult += RollBackTransaction("A_1054_3948");
-					loResult += new Welririx.Core.Result(2031, ResultSeverity.Error, loEx);
+					loResult += new Welririx.Core.Result((long)Errors.ComponentErrorAdd, ResultSeverity.Error, loEx);
 				}
 			}
 			return loResult;
@@ -79,7 +79,7 @@ namespace Welririx.Property
 				{
 					// Same pattern as Add, with exceptions reported as error 2032.
 					loResult += RollBackTransaction("U_1054_3948");
-					loResult += new Welririx.Core.Result(2032, ResultSeverity.Error, loEx);
+					loResult += new Welririx.Core.Result((long)Errors.ComponentErrorUpdate, ResultSeverity.Error, loEx);
 				}
 			}
 			return loResult;
@@ -108,7 +108,7 @@ namespace Welririx.Property
 				{
 					// Same pattern as Add, with exceptions reported as error 2033.
 					loResult += RollBackTransaction("D_1054_3948");
-					loResult += new Welririx.Core.Result(2033, ResultSeverity.Error, loEx);
+					loResult += new Welririx.Core.Result((long)Errors.ComponentErrorDelete, ResultSeverity.Error, loEx);
 				}
 			}
 			return loResult;

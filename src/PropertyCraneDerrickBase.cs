@@ -413,7 +413,7 @@ namespace Welririx.Property
 			{
 				IComponent component = null;
 				Result child = base.GetChild("Welririx.Property.GroupCraneDerrickCollection", "GroupCraneDerricks", ref component);
-				if (child[0].Code == 30L)
+				if (child[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{
 					((IGroupCraneDerrickCollectionBase)((IGroupCraneDerrickCollection)component)).CraneDerrick = this._propertyCraneDerrickBaseData.PCRANEDERRICKKEY;
 				}
@@ -505,7 +505,7 @@ namespace Welririx.Property
 			{
 				IComponent component = null;
 				Result child = base.GetChild("Welririx.Property.PropCraneDerrickLinkCollection", "PropCraneDerrickLinks", ref component);
-				if (child[0].Code == 30L)
+				if (child[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{
 					((IPropCraneDerrickLinkCollectionBase)((IPropCraneDerrickLinkCollection)component)).CraneDerrickKey = this._propertyCraneDerrickBaseData.PCRANEDERRICKKEY;
 				}
@@ -568,7 +568,7 @@ namespace Welririx.Property
 					this._propertyCraneDerrickBaseData.SetNotNull("STATUS");
 				}
 				result = base.GetChild("Welririx.Property.PropertyDetailStatus", "Status", ref component, true);
-				if (result[0].Code == 30L)
+				if (result[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{
 					((IPropertyDetailStatus)component).Code = this._propertyCraneDerrickBaseData.STATUS;
 				}
@@ -625,7 +625,7 @@ namespace Welririx.Property
 					this._propertyCraneDerrickBaseData.SetNotNull("TYPE");
 				}
 				result = base.GetChild("Welririx.Property.PropertyCraneDerrickType", "Type", ref component, true);
-				if (result[0].Code == 30L)
+				if (result[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{
 					((IPropertyCraneDerrickType)component).Code = this._propertyCraneDerrickBaseData.TYPE;
 				}
@@ -1185,7 +1185,7 @@ namespace Welririx.Property
 				}
 				else
 				{
-					success = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					success = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.String",
@@ -1217,7 +1217,7 @@ namespace Welririx.Property
 				}
 				else
 				{
-					success = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					success = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.DateTime",
@@ -1249,7 +1249,7 @@ namespace Welririx.Property
 				}
 				else
 				{
-					success = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					success = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.String",
@@ -1281,7 +1281,7 @@ namespace Welririx.Property
 				}
 				else
 				{
-					success = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					success = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.String",
@@ -1313,7 +1313,7 @@ namespace Welririx.Property
 				}
 				else
 				{
-					success = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					success = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.String",
@@ -1345,7 +1345,7 @@ namespace Welririx.Property
 				}
 				else
 				{
-					success = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					success = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.String",
@@ -1377,7 +1377,7 @@ namespace Welririx.Property
 				}
 				else
 				{
-					success = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					success = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.String",
@@ -1409,7 +1409,7 @@ namespace Welririx.Property
 				}
 				else
 				{
-					success = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					success = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.DateTime",
@@ -1441,7 +1441,7 @@ namespace Welririx.Property
 				}
 				else
 				{
-					success = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					success = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.DateTime",
@@ -1473,7 +1473,7 @@ namespace Welririx.Property
 				}
 				else
 				{
-					success = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					success = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.String",
@@ -1505,7 +1505,7 @@ namespace Welririx.Property
 				}
 				else
 				{
-					success = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					success = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.String",
@@ -1537,7 +1537,7 @@ namespace Welririx.Property
 				}
 				else
 				{
-					success = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					success = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.String",
@@ -1569,7 +1569,7 @@ namespace Welririx.Property
 				}
 				else
 				{
-					success = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					success = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.DateTime",
@@ -1600,7 +1600,7 @@ namespace Welririx.Property
 				}
 				else
 				{
-					success = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					success = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.Int32",
@@ -1632,7 +1632,7 @@ namespace Welririx.Property
 				}
 				else
 				{
-					success = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					success = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.String",
@@ -1664,7 +1664,7 @@ namespace Welririx.Property
 				}
 				else
 				{
-					success = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
+					success = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[]
 					{
 						name,
 						"System.String",

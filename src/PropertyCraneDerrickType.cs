@@ -44,7 +44,7 @@ namespace Welririx.Property
 					// The exception becomes a 2031 error result instead of propagating, after
 					// rollback has been attempted.
 					result += RollBackTransaction("A_1054_4005");
-					result += new Core.Result(2031, Welririx.Core.ResultSeverity.Error, e);
+					result += new Core.Result((long)Errors.ComponentErrorAdd, Welririx.Core.ResultSeverity.Error, e);
 				}
 			}
 			return result;
@@ -77,7 +77,7 @@ namespace Welririx.Property
 				{
 					// Same pattern as Add; 2032 marks an update that threw.
 					result += RollBackTransaction("U_1054_4005");
-					result += new Core.Result(2032, Welririx.Core.ResultSeverity.Error, e);
+					result += new Core.Result((long)Errors.ComponentErrorUpdate, Welririx.Core.ResultSeverity.Error, e);
 				}
 			}
 			return result;
@@ -110,7 +110,7 @@ namespace Welririx.Property
 				{
 					// Same pattern as Add; 2033 marks a delete that threw.
 					result += RollBackTransaction("D_1054_4005");
-					result += new Core.Result(2033, Welririx.Core.ResultSeverity.Error, e);
+					result += new Core.Result((long)Errors.ComponentErrorDelete, Welririx.Core.ResultSeverity.Error, e);
 				}
 			}
 			return result;

@@ -51,7 +51,7 @@ namespace Welririx.Property
 					localResult += RollBackTransaction("A_1054_3998");
 					// Rollback comes before the exception result, so the transaction is closed
 					// even when AddInternal throws.
-					localResult += new Result(2031, ResultSeverity.Error, e);
+					localResult += new Result((long)Errors.ComponentErrorAdd, ResultSeverity.Error, e);
 				}
 			}
 			return localResult;
@@ -88,7 +88,7 @@ namespace Welririx.Property
 					localResult += RollBackTransaction("U_1054_3998");
 					// Update failures report 2032, Add 2031 and Delete 2033, so callers can tell
 					// which operation threw.
-					localResult += new Result(2032, ResultSeverity.Error, e);
+					localResult += new Result((long)Errors.ComponentErrorUpdate, ResultSeverity.Error, e);
 				}
 			}
 			return localResult;
@@ -123,7 +123,7 @@ namespace Welririx.Property
 				catch (Exception e)
 				{
 					localResult += RollBackTransaction("D_1054_3998");
-					localResult += new Result(2033, ResultSeverity.Error, e);
+					localResult += new Result((long)Errors.ComponentErrorDelete, ResultSeverity.Error, e);
 				}
 			}
 			return localResult;

@@ -43,7 +43,7 @@ namespace Welririx.Property
                     // appended after it. If BeginTransaction failed, nothing inside the try runs
                     // and that result is returned unchanged.
                     result = result + base.RollBackTransaction("A_1054_3852");
-                    result = result + new Result(2031L, ResultSeverity.Fatal, ex);
+                    result = result + new Result((long)Errors.ComponentErrorAdd, ResultSeverity.Fatal, ex);
                 }
             }
             
@@ -76,7 +76,7 @@ namespace Welririx.Property
                 catch (Exception ex)
                 {
                     result = result + base.RollBackTransaction("U_1054_3852");
-                    result = result + new Result(2032L, ResultSeverity.Fatal, ex);
+                    result = result + new Result((long)Errors.ComponentErrorUpdate, ResultSeverity.Fatal, ex);
                 }
             }
             
@@ -109,7 +109,7 @@ namespace Welririx.Property
                     // Each operation has its own error code for the fatal result, so callers can
                     // tell which operation threw.
                     result = result + base.RollBackTransaction("D_1054_3852");
-                    result = result + new Result(2033L, ResultSeverity.Fatal, ex);
+                    result = result + new Result((long)Errors.ComponentErrorDelete, ResultSeverity.Fatal, ex);
                 }
             }
             

@@ -107,7 +107,7 @@ namespace Welririx.Property {
 						}
 
 						requireResult = base.GetChild( "Welririx.Property.PropertyEquipment", "EquipKey", ref childComponent, true );
-						if ( requireResult[0].Code ==  30 )
+						if ( requireResult[0].Code ==  GenericCoreResultCodes.EnsureFKIntegrityChildCreated )
 						{ ((IPropertyEquipmentBase)((IPropertyEquipment)childComponent)).PropertyEquipmentKey = _propertyEquipLinkBaseData.PEQUIPKEY; }
 						else if (childComponent != null)
 						{ _propertyEquipLinkBaseData.PEQUIPKEY = ((IPropertyEquipmentBase)((IPropertyEquipment)childComponent)).PropertyEquipmentKey;
@@ -158,7 +158,7 @@ namespace Welririx.Property {
 						}
 
 						requireResult = base.GetChild( "Welririx.Property.PropertyInformation", "PropertyKey", ref childComponent, true );
-						if ( requireResult[0].Code ==  30 )
+						if ( requireResult[0].Code ==  GenericCoreResultCodes.EnsureFKIntegrityChildCreated )
 						{ ((IPropertyInformationBase)((IPropertyInformation)childComponent)).PropertyKey = _propertyEquipLinkBaseData.PROPKEY; }
 						else if (childComponent != null)
 						{ _propertyEquipLinkBaseData.PROPKEY = ((IPropertyInformationBase)((IPropertyInformation)childComponent)).PropertyKey;
@@ -458,7 +458,7 @@ namespace Welririx.Property {
 							_propertyEquipLinkBaseData.SetNotNull("ADDBY");
 						}
 					}else{
-						result = new Result(28011, Severities.ERROR_SEVERITY, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String",System.Convert.ToString(value)}));
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, Severities.ERROR_SEVERITY, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String",System.Convert.ToString(value)}));
 					}
 				break;
 				case "ADDDTTM":
@@ -476,7 +476,7 @@ namespace Welririx.Property {
 							_propertyEquipLinkBaseData.SetNotNull("ADDDTTM");
 						}
 					}else{
-						result = new Result(28011, Severities.ERROR_SEVERITY, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime",System.Convert.ToString(value)}));
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, Severities.ERROR_SEVERITY, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime",System.Convert.ToString(value)}));
 					}
 				break;
 				case "MODBY":
@@ -494,7 +494,7 @@ namespace Welririx.Property {
 							_propertyEquipLinkBaseData.SetNotNull("MODBY");
 						}
 					}else{
-						result = new Result(28011, Severities.ERROR_SEVERITY, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String",System.Convert.ToString(value)}));
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, Severities.ERROR_SEVERITY, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String",System.Convert.ToString(value)}));
 					}
 				break;
 				case "MODDTTM":
@@ -512,7 +512,7 @@ namespace Welririx.Property {
 							_propertyEquipLinkBaseData.SetNotNull("MODDTTM");
 						}
 					}else{
-						result = new Result(28011, Severities.ERROR_SEVERITY, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime",System.Convert.ToString(value)}));
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, Severities.ERROR_SEVERITY, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime",System.Convert.ToString(value)}));
 					}
 				break;
 				case "PEQUIPKEY":
@@ -532,7 +532,7 @@ namespace Welririx.Property {
 							_propertyEquipLinkBaseData.SetNotNull("PEQUIPKEY");
 						}
 					}else{
-						result = new Result(28011, Severities.ERROR_SEVERITY, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32",System.Convert.ToString(value)}));
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, Severities.ERROR_SEVERITY, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32",System.Convert.ToString(value)}));
 					}
 				break;
 				case "PROPKEY":
@@ -552,7 +552,7 @@ namespace Welririx.Property {
 							_propertyEquipLinkBaseData.SetNotNull("PROPKEY");
 						}
 					}else{
-						result = new Result(28011, Severities.ERROR_SEVERITY, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32",System.Convert.ToString(value)}));
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, Severities.ERROR_SEVERITY, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32",System.Convert.ToString(value)}));
 					}
 				break;
 				default:

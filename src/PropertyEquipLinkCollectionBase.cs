@@ -205,7 +205,7 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        retResult = new Result(28011L, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        retResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                             name, 
                             "System.Int32", 
                             Convert.ToString(value)}));
@@ -234,7 +234,7 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        retResult = new Result(28011L, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        retResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                             name, 
                             "System.Int32", 
                             Convert.ToString(value)}));

@@ -41,7 +41,7 @@ namespace Welririx.Property
     				// An exception leaves the transaction open, so it is rolled back before the
     				// error is recorded with code 2031.
     				oResult += this.RollBackTransaction("A_1054_3826");
-    				oResult += new Welririx.Core.Result(2031, ResultSeverity.Severe, exception);
+    				oResult += new Welririx.Core.Result((long)Errors.ComponentErrorAdd, ResultSeverity.Severe, exception);
     			}
     		}
     		// If BeginTransaction fails, AddInternal is never run and that failure is returned as
@@ -74,7 +74,7 @@ namespace Welririx.Property
 					oResult += this.RollBackTransaction("U_1054_3826");
 					// Update reports an exception with code 2032, while Add uses 2031 and Delete
 					// uses 2033.
-					oResult += new Welririx.Core.Result(2032, ResultSeverity.Severe, exception);
+					oResult += new Welririx.Core.Result((long)Errors.ComponentErrorUpdate, ResultSeverity.Severe, exception);
 				}
 			}
 			return oResult;
@@ -103,7 +103,7 @@ namespace Welririx.Property
 				catch(Exception exception)
 				{
 					oResult += this.RollBackTransaction("D_1054_3826");
-					oResult += new Welririx.Core.Result(2033, ResultSeverity.Severe, exception);
+					oResult += new Welririx.Core.Result((long)Errors.ComponentErrorDelete, ResultSeverity.Severe, exception);
 				}
 			}
 			return oResult;

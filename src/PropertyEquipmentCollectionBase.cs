@@ -287,7 +287,7 @@ namespace Welririx.Property
 					}
 					else 
 					{
-						oResult = new Core.Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, @"System.Int32", Convert.ToString(value)));
+						oResult = new Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, @"System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "STATUS":
@@ -311,7 +311,7 @@ namespace Welririx.Property
 					}
 					else 
 					{
-						oResult = new Core.Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, @"System.String", Convert.ToString(value)));
+						oResult = new Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, @"System.String", Convert.ToString(value)));
 					}
 					break;
 				case "TYPE":
@@ -335,7 +335,7 @@ namespace Welririx.Property
 					}
 					else 
 					{
-						oResult = new Core.Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, @"System.String", Convert.ToString(value)));
+						oResult = new Core.Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, @"System.String", Convert.ToString(value)));
 					}
 					break;
 				default:

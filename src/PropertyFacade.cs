@@ -68,7 +68,7 @@ namespace Welririx.Property
 					// even when the exception came from the commit itself; both results are
 					// appended rather than replacing the failure.
 					result += this.RollBackTransaction("A_1054_3829");
-					result += new Result(2031L,ResultSeverity.Error,e);
+					result += new Result((long)Errors.ComponentErrorAdd,ResultSeverity.Error,e);
 				}
 			}
 			return result;
@@ -109,7 +109,7 @@ namespace Welririx.Property
 					// Same order as Add: roll back first, then append error 2032 carrying the
 					// exception.
 					result += this.RollBackTransaction("U_1054_3829");
-					result += new Result(2032L,ResultSeverity.Error,e);
+					result += new Result((long)Errors.ComponentErrorUpdate,ResultSeverity.Error,e);
 				}
 			}
 			return result;
@@ -149,7 +149,7 @@ namespace Welririx.Property
 					// Same order as Add: roll back first, then append error 2033 carrying the
 					// exception.
 					result += this.RollBackTransaction("D_1054_3829");
-					result += new Result(2033L,ResultSeverity.Error,e);
+					result += new Result((long)Errors.ComponentErrorDelete,ResultSeverity.Error,e);
 				}
 			}
 			return result;

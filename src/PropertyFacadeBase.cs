@@ -468,7 +468,7 @@ namespace Welririx.Property
 			{
 				IComponent obj = null;
 				Result res = GetChild("Welririx.Property.GroupFacadeCollection", "GroupFacades", ref obj);
-				if (res[0].Code == 30)
+				if (res[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 					((IGroupFacadeCollectionBase)(IGroupFacadeCollection)obj).Facade = _propertyFacadeBaseData.PFACADEKEY;
 				return (IGroupFacadeCollection)obj;
 			}
@@ -604,7 +604,7 @@ namespace Welririx.Property
 			{
 				IComponent obj = null;
 				Result res = GetChild("Welririx.Property.PropertyFacadeLinkCollection", "PropertyFacadeLinks", ref obj);
-				if (res[0].Code == 30)
+				if (res[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 					((IPropertyFacadeLinkCollectionBase)(IPropertyFacadeLinkCollection)obj).FacadeKey = _propertyFacadeBaseData.PFACADEKEY;
 				return (IPropertyFacadeLinkCollection)obj;
 			}
@@ -629,7 +629,7 @@ namespace Welririx.Property
 					_propertyFacadeBaseData.SetNotNull("STATUS");
 				}
 				res = GetChild("Welririx.Property.PropertyDetailStatus", "Status", ref child, true);
-				if (res[0].Code == 30)
+				if (res[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 					((IComponentCode)(IPropertyDetailStatus)child).Code = _propertyFacadeBaseData.STATUS;
 				else if (child != null)
 				{
@@ -688,7 +688,7 @@ namespace Welririx.Property
 					_propertyFacadeBaseData.SetNotNull("TYPE");
 				}
 				res = GetChild("Welririx.Property.PropertyFacadeType", "Type", ref child, true);
-				if (res[0].Code == 30)
+				if (res[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 					((IComponentCode)(IPropertyFacadeType)child).Code = _propertyFacadeBaseData.TYPE;
 				else if (child != null)
 				{
@@ -1205,7 +1205,7 @@ namespace Welririx.Property
 							_propertyFacadeBaseData.SetNotNull("ADDBY");
 					}
 					else
-						rtnResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name,"System.String",Convert.ToString(value)}));
+						rtnResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name,"System.String",Convert.ToString(value)}));
 					break;
 				case "ADDDTTM":
   					if (CanAutoLoad(name))
@@ -1224,7 +1224,7 @@ namespace Welririx.Property
 							_propertyFacadeBaseData.SetNotNull("ADDDTTM");
 					}
 					else
-						rtnResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name,"System.DateTime",Convert.ToString(value)}));
+						rtnResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name,"System.DateTime",Convert.ToString(value)}));
 					break;
 				case "CHARACTERISTIC1":
   					if (CanAutoLoad(name))
@@ -1243,7 +1243,7 @@ namespace Welririx.Property
 							_propertyFacadeBaseData.SetNotNull("CHARACTERISTIC1");
 					}
 					else
-						rtnResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name,"System.String",Convert.ToString(value)}));
+						rtnResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name,"System.String",Convert.ToString(value)}));
 					break;
 				case "CHARACTERISTIC2":
   					if (CanAutoLoad(name))
@@ -1262,7 +1262,7 @@ namespace Welririx.Property
 							_propertyFacadeBaseData.SetNotNull("CHARACTERISTIC2");
 					}
 					else
-						rtnResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name,"System.String",Convert.ToString(value)}));
+						rtnResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name,"System.String",Convert.ToString(value)}));
 					break;
 				case "CHARACTERISTIC3":
   					if (CanAutoLoad(name))
@@ -1281,7 +1281,7 @@ namespace Welririx.Property
 							_propertyFacadeBaseData.SetNotNull("CHARACTERISTIC3");
 					}
 					else
-						rtnResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name,"System.String",Convert.ToString(value)}));
+						rtnResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name,"System.String",Convert.ToString(value)}));
 					break;
 				case "CHARACTERISTIC4":
   					if (CanAutoLoad(name))
@@ -1300,7 +1300,7 @@ namespace Welririx.Property
 							_propertyFacadeBaseData.SetNotNull("CHARACTERISTIC4");
 					}
 					else
-						rtnResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name,"System.String",Convert.ToString(value)}));
+						rtnResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name,"System.String",Convert.ToString(value)}));
 					break;
 				case "EFFDATE":
   					if (CanAutoLoad(name))
@@ -1319,7 +1319,7 @@ namespace Welririx.Property
 							_propertyFacadeBaseData.SetNotNull("EFFDATE");
 					}
 					else
-						rtnResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name,"System.DateTime",Convert.ToString(value)}));
+						rtnResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name,"System.DateTime",Convert.ToString(value)}));
 					break;
 				case "EXPDATE":
   					if (CanAutoLoad(name))
@@ -1338,7 +1338,7 @@ namespace Welririx.Property
 							_propertyFacadeBaseData.SetNotNull("EXPDATE");
 					}
 					else
-						rtnResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name,"System.DateTime",Convert.ToString(value)}));
+						rtnResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name,"System.DateTime",Convert.ToString(value)}));
 					break;
 				case "LOCATION":
   					if (CanAutoLoad(name))
@@ -1357,7 +1357,7 @@ namespace Welririx.Property
 							_propertyFacadeBaseData.SetNotNull("LOCATION");
 					}
 					else
-						rtnResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name,"System.String",Convert.ToString(value)}));
+						rtnResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name,"System.String",Convert.ToString(value)}));
 					break;
 				case "MODBY":
   					if (CanAutoLoad(name))
@@ -1376,7 +1376,7 @@ namespace Welririx.Property
 							_propertyFacadeBaseData.SetNotNull("MODBY");
 					}
 					else
-						rtnResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name,"System.String",Convert.ToString(value)}));
+						rtnResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name,"System.String",Convert.ToString(value)}));
 					break;
 				case "MODDTTM":
   					if (CanAutoLoad(name))
@@ -1395,7 +1395,7 @@ namespace Welririx.Property
 							_propertyFacadeBaseData.SetNotNull("MODDTTM");
 					}
 					else
-						rtnResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name,"System.DateTime",Convert.ToString(value)}));
+						rtnResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name,"System.DateTime",Convert.ToString(value)}));
 					break;
 				case "PFACADEID":
   					if (CanAutoLoad(name))
@@ -1414,7 +1414,7 @@ namespace Welririx.Property
 							_propertyFacadeBaseData.SetNotNull("PFACADEID");
 					}
 					else
-						rtnResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name,"System.String",Convert.ToString(value)}));
+						rtnResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name,"System.String",Convert.ToString(value)}));
 					break;
 				case "PFACADEKEY":
 					if (value is int)
@@ -1436,7 +1436,7 @@ namespace Welririx.Property
 							_propertyFacadeBaseData.SetNotNull("PFACADEKEY");
 					}
 					else
-						rtnResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name,"System.Int32",Convert.ToString(value)}));
+						rtnResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name,"System.Int32",Convert.ToString(value)}));
 					break;
 				case "STATUS":
   					if (CanAutoLoad(name))
@@ -1455,7 +1455,7 @@ namespace Welririx.Property
 							_propertyFacadeBaseData.SetNotNull("STATUS");
 					}
 					else
-						rtnResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name,"System.String",Convert.ToString(value)}));
+						rtnResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name,"System.String",Convert.ToString(value)}));
 					break;
 				case "TYPE":
   					if (CanAutoLoad(name))
@@ -1474,7 +1474,7 @@ namespace Welririx.Property
 							_propertyFacadeBaseData.SetNotNull("TYPE");
 					}
 					else
-						rtnResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name,"System.String",Convert.ToString(value)}));
+						rtnResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name,"System.String",Convert.ToString(value)}));
 					break;
 				default:
 					rtnResult = base.SetDataValue(name, value);

@@ -328,7 +328,7 @@ namespace Welririx.Property
 					} // End of "if (value is Int32)" (i.e. set somevalue)
 					else
 					{
-						return new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						return new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "STATUS":
@@ -356,7 +356,7 @@ namespace Welririx.Property
 					} // End of "if (value is String)" (i.e. set somevalue)
 					else
 					{
-						return new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						return new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "TYPE":
@@ -384,7 +384,7 @@ namespace Welririx.Property
 					} // End of "if (value is String)" (i.e. set somevalue)
 					else
 					{
-						return new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						return new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				default:

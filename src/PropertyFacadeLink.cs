@@ -41,7 +41,7 @@ namespace Welririx.Property
 					// An exception from AddInternal still rolls back, then adds error 2031
 					// carrying the exception.
 					r += this.RollBackTransaction("A_1054_3853");
-					r += new Result(2031, ResultSeverity.Error, ex);
+					r += new Result((long)Errors.ComponentErrorAdd, ResultSeverity.Error, ex);
 				}
 			}
 			return r;
@@ -70,7 +70,7 @@ namespace Welririx.Property
 				catch (Exception ex)
 				{
 					r += this.RollBackTransaction("U_1054_3853");
-					r += new Result(2032, ResultSeverity.Error, ex);
+					r += new Result((long)Errors.ComponentErrorUpdate, ResultSeverity.Error, ex);
 				}
 			}
 			return r;
@@ -99,7 +99,7 @@ namespace Welririx.Property
 				catch (Exception ex)
 				{
 					r += this.RollBackTransaction("D_1054_3853");
-					r += new Result(2033, ResultSeverity.Error, ex);
+					r += new Result((long)Errors.ComponentErrorDelete, ResultSeverity.Error, ex);
 				}
 			}
 			return r;

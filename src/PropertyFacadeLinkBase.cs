@@ -112,7 +112,7 @@ namespace Welririx.Property
                     _propertyFacadeLinkBaseData.SetNotNull("PFACADEKEY");
                 }
                 oResult = base.GetChild("Welririx.Property.PropertyFacade", "FacadeKey", ref oComponentReturned, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
                 {
                     ((Welririx.Property.IPropertyFacadeBase)(Welririx.Property.IPropertyFacade)oComponentReturned).PropertyFacadeKey = _propertyFacadeLinkBaseData.PFACADEKEY;
                 }
@@ -184,7 +184,7 @@ namespace Welririx.Property
                     _propertyFacadeLinkBaseData.SetNotNull("PROPKEY");
                 }
                 oResult = base.GetChild("Welririx.Property.PropertyInformation", "PropertyKey", ref oComponentReturned, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
                 {
                     ((Welririx.Property.IPropertyInformationBase)(Welririx.Property.IPropertyInformation)oComponentReturned).PropertyKey = _propertyFacadeLinkBaseData.PROPKEY;
                 }
@@ -687,7 +687,7 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Debug, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Debug, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;            
                 case "ADDDTTM":
@@ -716,7 +716,7 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Debug, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Debug, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;            
                 case "MODBY":
@@ -745,7 +745,7 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Debug, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Debug, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;            
                 case "MODDTTM":
@@ -774,7 +774,7 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Debug, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Debug, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;            
                 case "PFACADEKEY":
@@ -802,7 +802,7 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Debug, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Debug, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;            
                 case "PROPKEY":
@@ -830,7 +830,7 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Debug, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Debug, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;            
                 default:  

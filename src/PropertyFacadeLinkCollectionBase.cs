@@ -192,7 +192,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name , "System.Int32", Convert.ToString(value)));
+						r = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name , "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "PROPKEY":
@@ -219,7 +219,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name , "System.Int32", Convert.ToString(value)));
+						r = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name , "System.Int32", Convert.ToString(value)));
 					}
 					break;
           default: 

@@ -51,7 +51,7 @@ namespace Welririx.Property
 					oResult += RollBackTransaction("A_1054_4003");
 					// Result code 2031 marks an exception during add; update uses 2032 and delete
 					// 2033.
-					oResult += new Result(2031, ResultSeverity.Error, recentException);
+					oResult += new Result((long)Errors.ComponentErrorAdd, ResultSeverity.Error, recentException);
 				}
 			}
 			return oResult;
@@ -81,7 +81,7 @@ namespace Welririx.Property
 				catch (System.Exception recentException)
 				{
 					oResult += RollBackTransaction("U_1054_4003");
-					oResult += new Result(2032, ResultSeverity.Error, recentException);
+					oResult += new Result((long)Errors.ComponentErrorUpdate, ResultSeverity.Error, recentException);
 				}
 			}
 			return oResult;
@@ -111,7 +111,7 @@ namespace Welririx.Property
 				catch (System.Exception recentException)
 				{
 					oResult += RollBackTransaction("D_1054_4003");
-					oResult += new Result(2033, ResultSeverity.Error, recentException);
+					oResult += new Result((long)Errors.ComponentErrorDelete, ResultSeverity.Error, recentException);
 				}
 			}
 			return oResult;

@@ -114,7 +114,7 @@ namespace Welririx.Property
 					__result += RollBackTransaction("A_1054_3856");
 					// Only this exception path adds code 2031; Update uses 2032 and Delete 2033,
 					// so the code tells which operation threw.
-					__result += new Result(2031,ResultSeverity.Error,ex);
+					__result += new Result((long)Errors.ComponentErrorAdd,ResultSeverity.Error,ex);
 				}	 
 			} 
 			// If BeginTransaction fails, its result is returned and AddInternal never runs.
@@ -151,7 +151,7 @@ namespace Welririx.Property
 				catch(Exception ex)
 				{
 					__result += RollBackTransaction("U_1054_3856");
-					__result += new Result(2032,ResultSeverity.Error,ex);
+					__result += new Result((long)Errors.ComponentErrorUpdate,ResultSeverity.Error,ex);
 				}	 
 			} 
 			return(__result); 
@@ -186,7 +186,7 @@ namespace Welririx.Property
 				catch(Exception ex)
 				{
 					__result += RollBackTransaction("D_1054_3856");
-					__result += new Result(2033,ResultSeverity.Error,ex);
+					__result += new Result((long)Errors.ComponentErrorDelete,ResultSeverity.Error,ex);
 				}	 
 			} 
 			return(__result); 

@@ -118,7 +118,7 @@ namespace Welririx.Property
 			{
 				IComponent __component = null;
 				Result __childResult = GetChild("Welririx.Property.GroupConveyanceLinkCollection", "GroupConveyanceLinkGroup", ref __component);
-				if (__childResult[0].Code == 30)
+				if (__childResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{
 					((IGroupConveyanceLinkCollectionBase)((IGroupConveyanceLinkCollection)__component)).Group = _propertyGroupBaseData.GROUPKEY;
 				}
@@ -135,7 +135,7 @@ namespace Welririx.Property
 			{
 				IComponent __component = null;
 				Result __childResult = GetChild("Welririx.Property.GroupCraneDerrickCollection", "GroupCraneDerricks", ref __component);
-				if (__childResult[0].Code == 30)
+				if (__childResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{
 					((IGroupCraneDerrickCollectionBase)((IGroupCraneDerrickCollection)__component)).Group = _propertyGroupBaseData.GROUPKEY;
 				}
@@ -152,7 +152,7 @@ namespace Welririx.Property
 			{
 				IComponent __component = null;
 				Result __childResult = GetChild("Welririx.Property.GroupEquipmentCollection", "GroupEquipments", ref __component);
-				if (__childResult[0].Code == 30)
+				if (__childResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{
 					((IGroupEquipmentCollectionBase)((IGroupEquipmentCollection)__component)).Group = _propertyGroupBaseData.GROUPKEY;
 				}
@@ -169,7 +169,7 @@ namespace Welririx.Property
 			{
 				IComponent __component = null;
 				Result __childResult = GetChild("Welririx.Property.GroupFacadeCollection", "GroupFacades", ref __component);
-				if (__childResult[0].Code == 30)
+				if (__childResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{
 					((IGroupFacadeCollectionBase)((IGroupFacadeCollection)__component)).Group = _propertyGroupBaseData.GROUPKEY;
 				}
@@ -186,7 +186,7 @@ namespace Welririx.Property
 			{
 				IComponent __component = null;
 				Result __childResult = GetChild("Welririx.Property.GroupHierarchyCollection", "GroupHierarchyChildren", ref __component);
-				if (__childResult[0].Code == 30)
+				if (__childResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{
 					((IGroupHierarchyCollectionBase)((IGroupHierarchyCollection)__component)).ChildKey = _propertyGroupBaseData.GROUPKEY;
 				}
@@ -203,7 +203,7 @@ namespace Welririx.Property
 			{
 				IComponent __component = null;
 				Result __childResult = GetChild("Welririx.Property.GroupHierarchyCollection", "GroupHierarchyParent", ref __component);
-				if (__childResult[0].Code == 30)
+				if (__childResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{
 					((IGroupHierarchyCollectionBase)((IGroupHierarchyCollection)__component)).ParentKey = _propertyGroupBaseData.GROUPKEY;
 				}
@@ -306,7 +306,7 @@ namespace Welririx.Property
 			{
 				IComponent __component = null;
 				Result __childResult = GetChild("Welririx.Property.GroupMaterialLinkCollection", "GroupMaterialLinkGroup", ref __component);
-				if (__childResult[0].Code == 30)
+				if (__childResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{
 					((IGroupMaterialLinkCollectionBase)((IGroupMaterialLinkCollection)__component)).Group = _propertyGroupBaseData.GROUPKEY;
 				}
@@ -323,7 +323,7 @@ namespace Welririx.Property
 			{
 				IComponent __component = null;
 				Result __childResult = GetChild("Welririx.Property.GroupOccupancyLinkCollection", "GroupOccupancyLinks", ref __component);
-				if (__childResult[0].Code == 30)
+				if (__childResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{
 					((IGroupOccupancyLinkCollectionBase)((IGroupOccupancyLinkCollection)__component)).GroupKey = _propertyGroupBaseData.GROUPKEY;
 				}
@@ -340,7 +340,7 @@ namespace Welririx.Property
 			{
 				IComponent __component = null;
 				Result __childResult = GetChild("Welririx.Property.GroupVesselLinkCollection", "GroupVesselLinks", ref __component);
-				if (__childResult[0].Code == 30)
+				if (__childResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{
 					((IGroupVesselLinkCollectionBase)((IGroupVesselLinkCollection)__component)).GroupKey = _propertyGroupBaseData.GROUPKEY;
 				}
@@ -357,7 +357,7 @@ namespace Welririx.Property
 			{
 				IComponent __component = null;
 				Result __childResult = GetChild("Welririx.Property.PropertyInformationGroupLinkCollection", "PropertyInformationGroupLinks", ref __component);
-				if (__childResult[0].Code == 30)
+				if (__childResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{
 					((IPropertyInformationGroupLinkCollectionBase)((IPropertyInformationGroupLinkCollection)__component)).GroupKey = _propertyGroupBaseData.GROUPKEY;
 				}
@@ -666,7 +666,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						__result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString(value) }));
+						__result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				}
@@ -697,7 +697,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						__result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{ name, "System.DateTime", Convert.ToString(value) }));
+						__result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{ name, "System.DateTime", Convert.ToString(value) }));
 					}
 					break;
 				}
@@ -728,7 +728,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						__result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString(value) }));
+						__result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				}
@@ -760,7 +760,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						__result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{ name, "System.Int32", Convert.ToString(value) }));
+						__result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{ name, "System.Int32", Convert.ToString(value) }));
 					}
 					break;
 				}
@@ -791,7 +791,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						__result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString(value) }));
+						__result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{ name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				}
@@ -822,7 +822,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						__result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{ name, "System.DateTime", Convert.ToString(value) }));
+						__result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{ name, "System.DateTime", Convert.ToString(value) }));
 					}
 					break;
 				}

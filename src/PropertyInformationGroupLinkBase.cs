@@ -338,7 +338,7 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        success = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                        success = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                     }
                     break;
 
@@ -366,7 +366,7 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        success = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+                        success = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
                     }
                     break;
 
@@ -393,7 +393,7 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        success = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+                        success = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                     }
                     break;
 
@@ -421,7 +421,7 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        success = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+                        success = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
                     }
                     break;
 
@@ -449,7 +449,7 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        success = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+                        success = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
                     }
                     break;
 
@@ -476,7 +476,7 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        success = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+                        success = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
                     }
                     break;
 
@@ -509,7 +509,7 @@ namespace Welririx.Property
                     this._propertyInformationGroupLinkBaseData.SetNotNull("GROUPKEY");
                 }
                 result = base.GetChild("Welririx.Property.PropertyGroup", "GroupKey", ref child, true);
-                if (result[0].Code == 30L)
+                if (result[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
                 {
                     ((IPropertyGroupBase) child).GroupKey = this._propertyInformationGroupLinkBaseData.GROUPKEY;
                 }
@@ -566,7 +566,7 @@ namespace Welririx.Property
                     this._propertyInformationGroupLinkBaseData.SetNotNull("PROPKEY");
                 }
                 result = base.GetChild("Welririx.Property.PropertyInformation", "PropertyKey", ref child, true);
-                if (result[0].Code == 30L)
+                if (result[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
                 {
                     ((IPropertyInformationBase) child).PropertyKey = this._propertyInformationGroupLinkBaseData.PROPKEY;
                 }

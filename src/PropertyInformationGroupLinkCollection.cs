@@ -47,7 +47,7 @@ namespace Welririx.Property
 					// error 2031 is added; the rollback result is appended rather than replacing
 					// the original failure.
 					results += this.RollBackTransaction("A_1054_3906");
-					results += new Result(2031, ResultSeverity.Error, exception);
+					results += new Result((long)Errors.ComponentErrorAdd, ResultSeverity.Error, exception);
 				}
 			}
 			
@@ -81,7 +81,7 @@ namespace Welririx.Property
                 {
                     // As in Add, roll back first and then record error 2032 with the exception.
                     results += this.RollBackTransaction("U_1054_3906");
-                    results += new Result(2032, ResultSeverity.Error, exception);
+                    results += new Result((long)Errors.ComponentErrorUpdate, ResultSeverity.Error, exception);
                 }
             }
 
@@ -114,7 +114,7 @@ namespace Welririx.Property
 				{
 					// As in Add, roll back first and then record error 2033 with the exception.
 					results += this.RollBackTransaction("D_1054_3906");
-					results += new Result(2033, ResultSeverity.Error, exception);
+					results += new Result((long)Errors.ComponentErrorDelete, ResultSeverity.Error, exception);
 				}
 			}
 

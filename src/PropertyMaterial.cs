@@ -39,7 +39,7 @@ public override Result Add()
 		// An exception from AddInternal or CommitTransaction lands here. The rollback outcome and
 		// error 2031 are appended with +=, so earlier messages stay in the result.
 		oResult += RollBackTransaction( "A_1054_3830" );
-		oResult += new Result( 2031, ResultSeverity.Error, e );
+		oResult += new Result( (long)Errors.ComponentErrorAdd, ResultSeverity.Error, e );
 		}
 	}
 	
@@ -62,7 +62,7 @@ public override Result Update()
 	catch( System.Exception e ) {
 		// This follows the same pattern as Add, and reports error 2032.
 		oResult += RollBackTransaction( "U_1054_3830" );
-		oResult += new Result( 2032, ResultSeverity.Error, e );
+		oResult += new Result( (long)Errors.ComponentErrorUpdate, ResultSeverity.Error, e );
 		}
 	}
 	
@@ -86,7 +86,7 @@ public override Result Delete()
 	catch( System.Exception e ) {
 		// This follows the same pattern as Add, and reports error 2033.
 		oResult += RollBackTransaction( "D_1054_3830" );
-		oResult += new Result( 2033, ResultSeverity.Error, e );
+		oResult += new Result( (long)Errors.ComponentErrorDelete, ResultSeverity.Error, e );
 		}
 	}
 	

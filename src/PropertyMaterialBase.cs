@@ -1180,7 +1180,7 @@ namespace Welririx.Property
 					}
 					
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "ADDDTTM":
 					if (CanAutoLoad(name)) 
@@ -1204,7 +1204,7 @@ namespace Welririx.Property
 					}
 					
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.DateTime", System.Convert.ToString(value)}));
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.DateTime", System.Convert.ToString(value)}));
 					break;
 				case "CHARACTERISTIC1":
 					if (CanAutoLoad(name)) 
@@ -1228,7 +1228,7 @@ namespace Welririx.Property
 					}
 					
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "CHARACTERISTIC2":
 					if (CanAutoLoad(name)) 
@@ -1252,7 +1252,7 @@ namespace Welririx.Property
 					}
 					
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "CHARACTERISTIC3":
 					if (CanAutoLoad(name)) 
@@ -1276,7 +1276,7 @@ namespace Welririx.Property
 					}
 					
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "CHARACTERISTIC4":
 					if (CanAutoLoad(name)) 
@@ -1300,7 +1300,7 @@ namespace Welririx.Property
 					}
 					
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "EFFDATE":
 					if (CanAutoLoad(name)) 
@@ -1324,7 +1324,7 @@ namespace Welririx.Property
 					}
 					
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.DateTime", System.Convert.ToString(value)}));
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.DateTime", System.Convert.ToString(value)}));
 					break;
 				case "EXPDATE":
 					if (CanAutoLoad(name)) 
@@ -1348,7 +1348,7 @@ namespace Welririx.Property
 					}
 					
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.DateTime", System.Convert.ToString(value)}));
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.DateTime", System.Convert.ToString(value)}));
 					break;
 				case "LOCATION":
 					if (CanAutoLoad(name)) 
@@ -1372,7 +1372,7 @@ namespace Welririx.Property
 					}
 					
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "MODBY":
 					if (CanAutoLoad(name)) 
@@ -1396,7 +1396,7 @@ namespace Welririx.Property
 					}
 					
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "MODDTTM":
 					if (CanAutoLoad(name)) 
@@ -1420,7 +1420,7 @@ namespace Welririx.Property
 					}
 					
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.DateTime", System.Convert.ToString(value)}));
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.DateTime", System.Convert.ToString(value)}));
 					break;
 				case "PMATERIALID":
 					if (CanAutoLoad(name)) 
@@ -1444,7 +1444,7 @@ namespace Welririx.Property
 					}
 					
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "PMATERIALKEY":
 					if (value is System.Int32)
@@ -1469,7 +1469,7 @@ namespace Welririx.Property
 					}
 					
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.Int32", System.Convert.ToString(value)}));
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.Int32", System.Convert.ToString(value)}));
 					break;
 				case "STATUS":
 					if (CanAutoLoad(name)) 
@@ -1493,7 +1493,7 @@ namespace Welririx.Property
 					}
 					
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
 					break;
 				case "TYPE":
 					if (CanAutoLoad(name)) 
@@ -1517,7 +1517,7 @@ namespace Welririx.Property
 					}
 					
 					else
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[3]{name, "System.String", System.Convert.ToString(value)}));
 					break;
 				default:
 					result = base.SetDataValue(name, value);

@@ -286,7 +286,7 @@ namespace Welririx.Property{
 							_propertyMaterialBaseData.SetNotNull("PMATERIALKEY");
 						}
 					}else{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.Int32", Convert.ToString(value)}));
 					} 
 					break;
 				case "STATUS":
@@ -307,7 +307,7 @@ namespace Welririx.Property{
 							_propertyMaterialBaseData.SetNotNull("STATUS");
 						}
 					}else{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
 					} 
 					break;
 				case "TYPE":
@@ -328,7 +328,7 @@ namespace Welririx.Property{
 							_propertyMaterialBaseData.SetNotNull("TYPE");
 						}
 					}else{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new String[] {name, "System.String", Convert.ToString(value)}));
 					} 
 					break;
 				default:

@@ -41,7 +41,7 @@ public class PropertyMaterialLink : PropertyMaterialLinkBase, IPropertyMaterialL
 					result += RollBackTransaction("A_1054_3854");
     				// The rollback result is merged before the fatal exception result, so the
     				// caller sees both outcomes.
-    				result += new Result(2031, ResultSeverity.Fatal, e);
+    				result += new Result((long)Errors.ComponentErrorAdd, ResultSeverity.Fatal, e);
 				}
 			}
 			return result;
@@ -64,7 +64,7 @@ public class PropertyMaterialLink : PropertyMaterialLinkBase, IPropertyMaterialL
 				catch (System.Exception e)
 				{
 					result += RollBackTransaction("U_1054_3854");
-    				result += new Result(2032, ResultSeverity.Fatal, e);
+    				result += new Result((long)Errors.ComponentErrorUpdate, ResultSeverity.Fatal, e);
 				}
 			}
 			return result;
@@ -87,7 +87,7 @@ public class PropertyMaterialLink : PropertyMaterialLinkBase, IPropertyMaterialL
 				catch (System.Exception e)
 				{
 					result += RollBackTransaction("D_1054_3854");
-    				result += new Result(2033, ResultSeverity.Fatal, e);
+    				result += new Result((long)Errors.ComponentErrorDelete, ResultSeverity.Fatal, e);
 				}
 			}
 			return result;

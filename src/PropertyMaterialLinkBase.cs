@@ -66,7 +66,7 @@ namespace Welririx.Property
 					_propertyMaterialLinkBaseData.SetNotNull("PMATERIALKEY");
 				}
 				oResult = GetChild("Welririx.Property.PropertyMaterial", "MaterialKey", ref oComp, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{
 					((IPropertyMaterialBase)((IPropertyMaterial)oComp)).PropertyMaterialKey = _propertyMaterialLinkBaseData.PMATERIALKEY;
 				}
@@ -124,7 +124,7 @@ namespace Welririx.Property
 					_propertyMaterialLinkBaseData.SetNotNull("PROPKEY");
 				}
 				oResult = GetChild("Welririx.Property.PropertyInformation", "PropertyKey", ref oComp, true);
-				if(oResult[0].Code == 30)
+				if(oResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{
 					((IPropertyInformationBase)((IPropertyInformation)oComp)).PropertyKey = _propertyMaterialLinkBaseData.PROPKEY;
 				}
@@ -524,7 +524,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break; 
 				case("ADDDTTM"): 
@@ -551,7 +551,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break; 
 				case("MODBY"): 
@@ -578,7 +578,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break; 
 				case("MODDTTM"): 
@@ -605,7 +605,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break; 
 				
@@ -632,7 +632,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break; 
 				case("PROPKEY"): 
@@ -658,7 +658,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break; 
 				

@@ -45,7 +45,7 @@ namespace Welririx.Property
 					result += RollBackTransaction("A_1054_3999");
 					// An exception is turned into an error result instead of propagating; the
 					// transaction is rolled back first.
-					result += new Result(2031, ResultSeverity.Error, e);
+					result += new Result((long)Errors.ComponentErrorAdd, ResultSeverity.Error, e);
 				}
 			}
 
@@ -75,7 +75,7 @@ namespace Welririx.Property
 				catch(Exception e)
 				{
 					result += RollBackTransaction("U_1054_3999");
-					result += new Result(2032, ResultSeverity.Error, e);
+					result += new Result((long)Errors.ComponentErrorUpdate, ResultSeverity.Error, e);
 				}
 			}
 
@@ -105,7 +105,7 @@ namespace Welririx.Property
 				catch(Exception e)
 				{
 					result += RollBackTransaction("D_1054_3999");
-					result += new Result(2033, ResultSeverity.Error, e);
+					result += new Result((long)Errors.ComponentErrorDelete, ResultSeverity.Error, e);
 				}
 			}
 

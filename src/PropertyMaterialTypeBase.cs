@@ -388,7 +388,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						result = new Result(28011, 
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, 
 							ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String",Convert.ToString(value)}));
 					}
@@ -421,7 +421,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						result = new Result(28011, 
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, 
 							ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.DateTime",Convert.ToString(value)}));
 					}
@@ -452,7 +452,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						result = new Result(28011, 
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, 
 							ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String",Convert.ToString(value)}));
 					}
@@ -485,7 +485,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						result = new Result(28011, 
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, 
 							ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String",Convert.ToString(value)}));
 					}
@@ -518,7 +518,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						result = new Result(28011, 
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, 
 							ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.DateTime",Convert.ToString(value)}));
 					}
@@ -551,7 +551,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						result = new Result(28011, 
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, 
 							ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.DateTime",Convert.ToString(value)}));
 					}
@@ -584,7 +584,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						result = new Result(28011, 
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, 
 							ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.String",Convert.ToString(value)}));
 					}
@@ -617,7 +617,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						result = new Result(28011, 
+						result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, 
 							ResultSeverity.Error, 
 							LoadLocalString("Component_ErrorInvalidValue", new String[]{name,"System.DateTime",Convert.ToString(value)}));
 					}

@@ -196,7 +196,7 @@ namespace Welririx.Property {
                     }
                     else {
                         objReturn = new Result ( 
-                            28011,
+                            GenericCoreResultCodes.ComponentErrorInvalidValue,
                             ResultSeverity.Warning,
                             LoadLocalString( "Component_ErrorInvalidValue", 
                                 name, "System.String", Convert.ToString(value)));

@@ -42,7 +42,7 @@ namespace Welririx.Property
                     // is merged before the fatal 2031 entry, so the caller gets both outcomes, not
                     // just the exception.
                     result += RollBackTransaction("A_1054_3831");
-                    result += new Welririx.Core.Result(2031L, Welririx.Core.ResultSeverity.Fatal, e);
+                    result += new Welririx.Core.Result((long)Welririx.Core.Errors.ComponentErrorAdd, Welririx.Core.ResultSeverity.Fatal, e);
                 }
             }
             return result;
@@ -71,7 +71,7 @@ namespace Welririx.Property
                     // Same pattern as Add, with 2032 marking an exception thrown during update or
                     // its commit.
                     result += RollBackTransaction("U_1054_3831");
-                    result += new Welririx.Core.Result(2032L, Welririx.Core.ResultSeverity.Fatal, e);
+                    result += new Welririx.Core.Result((long)Welririx.Core.Errors.ComponentErrorUpdate, Welririx.Core.ResultSeverity.Fatal, e);
                 }
             }
             return result;
@@ -100,7 +100,7 @@ namespace Welririx.Property
                     // Same pattern as Add, with 2033 marking an exception thrown during delete or
                     // its commit.
                     result += RollBackTransaction("D_1054_3831");
-                    result += new Welririx.Core.Result(2033L, Welririx.Core.ResultSeverity.Fatal, e);
+                    result += new Welririx.Core.Result((long)Welririx.Core.Errors.ComponentErrorDelete, Welririx.Core.ResultSeverity.Fatal, e);
                 }
             }
             return result;

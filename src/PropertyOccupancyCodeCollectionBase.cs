@@ -218,7 +218,7 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        r = new Result( 28011L, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name,"System.String", Convert.ToString(value)) );
+                        r = new Result( GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name,"System.String", Convert.ToString(value)) );
                     }
                     break;
                 }

@@ -41,7 +41,7 @@ namespace Welririx.Property
 					// An exception rolls back first, then adds error 2031 carrying the exception,
 					// so the caller sees both outcomes.
 					result += RollBackTransaction("A_1054_3849");
-					result += new Result(2031L, ResultSeverity.Error, ex);
+					result += new Result((long)Errors.ComponentErrorAdd, ResultSeverity.Error, ex);
 				}
 			}
 			return result;
@@ -72,7 +72,7 @@ namespace Welririx.Property
 				catch(Exception ex)
 				{
 					result += RollBackTransaction("U_1054_3849");
-					result += new Result(2032L, ResultSeverity.Error, ex);
+					result += new Result((long)Errors.ComponentErrorUpdate, ResultSeverity.Error, ex);
 				}
 			}
 			return result;
@@ -102,7 +102,7 @@ namespace Welririx.Property
 				catch(Exception ex)
 				{
 					result += RollBackTransaction("D_1054_3849");
-					result += new Result(2033L, ResultSeverity.Error, ex);
+					result += new Result((long)Errors.ComponentErrorDelete, ResultSeverity.Error, ex);
 				}
 			}
 			return result;		

@@ -141,7 +141,7 @@ namespace Welririx.Property
 				if (_propertyOccupancyLinkBaseData.POCCUPKEY == NullDefault.IntDefault)
 				{ this._propertyOccupancyLinkBaseData.POCCUPKEY  = 1 ; this._propertyOccupancyLinkBaseData.SetNotNull("POCCUPKEY");}
 				oResult = GetChild("Welririx.Property.PropertyOccupancy", "OccupancyKey", ref oComp, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{ ((IPropertyOccupancyBase )((IPropertyOccupancy)oComp)).PropertyOccupancyKey = _propertyOccupancyLinkBaseData.POCCUPKEY ;}
 				else if (oComp != null)
 				{ _propertyOccupancyLinkBaseData.POCCUPKEY = ((IPropertyOccupancyBase )((IPropertyOccupancy)oComp)).PropertyOccupancyKey ; this.InternalOnPropertyChanged("POCCUPKEY", _propertyOccupancyLinkBaseData.POCCUPKEY);}
@@ -176,7 +176,7 @@ namespace Welririx.Property
 				if (_propertyOccupancyLinkBaseData.PROPKEY == NullDefault.IntDefault)
 				{ this._propertyOccupancyLinkBaseData.PROPKEY  = 1 ; this._propertyOccupancyLinkBaseData.SetNotNull("PROPKEY");}
 				oResult = GetChild("Welririx.Property.PropertyInformation", "PropertyKey", ref oComp, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{ ((IPropertyInformationBase )((IPropertyInformation)oComp)).PropertyKey = _propertyOccupancyLinkBaseData.PROPKEY ;}
 				else if (oComp != null)
 				{ _propertyOccupancyLinkBaseData.PROPKEY = ((IPropertyInformationBase )((IPropertyInformation)oComp)).PropertyKey ; this.InternalOnPropertyChanged("PROPKEY", _propertyOccupancyLinkBaseData.PROPKEY);}
@@ -494,7 +494,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM" : 
@@ -518,7 +518,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "MODBY" : 
@@ -542,7 +542,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM" : 
@@ -566,7 +566,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				case "POCCUPKEY" : 
@@ -591,7 +591,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				case "PROPKEY" : 
@@ -616,7 +616,7 @@ namespace Welririx.Property
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				default :

@@ -53,7 +53,7 @@ namespace Welririx.Property
                     // throws to the caller.
                     result += RollBackTransaction("A_1054_3851");
 					// Error 2031 marks add; update uses 2032 and delete 2033.
-					result += new Result(2031, ResultSeverity.Error, e);
+					result += new Result((long)Errors.ComponentErrorAdd, ResultSeverity.Error, e);
 				}				
 			}
 			// If the transaction could not begin, that failure is returned and nothing is written.
@@ -83,7 +83,7 @@ namespace Welririx.Property
 				catch (Exception e)
 				{
                     result += RollBackTransaction("U_1054_3851");
-					result += new Result(2032, ResultSeverity.Error, e);
+					result += new Result((long)Errors.ComponentErrorUpdate, ResultSeverity.Error, e);
 				}				
 			}
 			return result;
@@ -113,7 +113,7 @@ namespace Welririx.Property
 				catch (Exception e)
 				{
                     result += RollBackTransaction("D_1054_3851");
-					result += new Result(2033, ResultSeverity.Error, e);
+					result += new Result((long)Errors.ComponentErrorDelete, ResultSeverity.Error, e);
 				}				
 			}
 			return result;

@@ -129,7 +129,7 @@ namespace Welririx.Property
 				
 				//If the child is not loaded we must try to load it.
 				res = GetChild("Welririx.Property.PropertyInformation", "PropertyKey", ref component, true);
-				if (res[0].Code == 30)
+				if (res[0].Code == Welririx.Core.GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{
 					//In the case of missing database records we set the 
 					//key to the 
@@ -203,7 +203,7 @@ namespace Welririx.Property
 				
 				//If the child is not loaded we must try to load it.
 				res = GetChild("Welririx.Property.PropertyVessels", "VesselKey", ref component, true);
-				if (res[0].Code == 30)
+				if (res[0].Code == Welririx.Core.GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{
 					//In the case of missing database records we set the 
 					//key to the 
@@ -631,7 +631,7 @@ namespace Welririx.Property
 					}
 					else
 					{ 
-						Result rs = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						Result rs = new Result(Welririx.Core.GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 						return rs; //Exit
 					}
 					break;
@@ -656,7 +656,7 @@ namespace Welririx.Property
 					}
 					else
 					{ 
-						Result rs = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						Result rs = new Result(Welririx.Core.GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 						return rs; //Exit
 					}
 					break;
@@ -681,7 +681,7 @@ namespace Welririx.Property
 					}
 					else
 					{ 
-						Result rs = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						Result rs = new Result(Welririx.Core.GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 						return rs; //Exit
 					}
 					break;
@@ -706,7 +706,7 @@ namespace Welririx.Property
 					}
 					else
 					{ 
-						Result rs = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						Result rs = new Result(Welririx.Core.GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 						return rs; //Exit
 					}
 					break;
@@ -731,7 +731,7 @@ namespace Welririx.Property
 					}
 					else
 					{ 
-						Result rs = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						Result rs = new Result(Welririx.Core.GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 						return rs; //Exit
 					}
 					break;
@@ -756,7 +756,7 @@ namespace Welririx.Property
 					}
 					else
 					{ 
-						Result rs = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						Result rs = new Result(Welririx.Core.GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 						return rs; //Exit
 					}
 					break;

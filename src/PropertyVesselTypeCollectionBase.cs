@@ -112,7 +112,7 @@ namespace Welririx.Property {
 							_propertyVesselTypeBaseData.SetNotNull( "CODE" );
 						}
 					} else {
-						oResult = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				default:

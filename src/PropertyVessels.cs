@@ -47,7 +47,7 @@ namespace Welririx.Property
 					// The Result after the rollback holds error 2031 along with the exception,
 					// plus any earlier failure.
 					res += this.RollBackTransaction("A_1054_3827");
-					res += new Result(2031L, ResultSeverity.Error, e);
+					res += new Result((long)Errors.ComponentErrorAdd, ResultSeverity.Error, e);
 				}
 			}
 			// If BeginTransaction fails, nothing is attempted and its failure Result is returned
@@ -90,7 +90,7 @@ namespace Welririx.Property
 				catch(Exception e)
 				{
 					res += this.RollBackTransaction("U_1054_3827");
-					res += new Result(2032L, ResultSeverity.Error, e);
+					res += new Result((long)Errors.ComponentErrorUpdate, ResultSeverity.Error, e);
 				}
 			}
 			return res;
@@ -129,7 +129,7 @@ namespace Welririx.Property
 					// An exception rolls back the delete and appends error 2033 together with the
 					// exception.
 					res += this.RollBackTransaction("D_1054_3827");
-					res += new Result(2033L, ResultSeverity.Error, e);
+					res += new Result((long)Errors.ComponentErrorDelete, ResultSeverity.Error, e);
 				}
 			}
 			return res;

@@ -693,7 +693,7 @@ namespace Welririx.Property {
 					}
 					else
 					{
-						rtn												= new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.String", Convert.ToString(value) }));
+						rtn												= new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				case "ADDDTTM":
@@ -717,7 +717,7 @@ namespace Welririx.Property {
 					}
 					else
 					{
-						rtn												= new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.DateTime", Convert.ToString(value) }));
+						rtn												= new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.DateTime", Convert.ToString(value) }));
 					}
 					break;
 				case "ASMECODE":
@@ -741,7 +741,7 @@ namespace Welririx.Property {
 					}
 					else
 					{
-						rtn												= new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.String", Convert.ToString(value) }));
+						rtn												= new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				case "CAPACITY":
@@ -765,7 +765,7 @@ namespace Welririx.Property {
 					}
 					else
 					{
-						rtn												= new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.String", Convert.ToString(value) }));
+						rtn												= new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				case "EFFDATE":
@@ -789,7 +789,7 @@ namespace Welririx.Property {
 					}
 					else
 					{
-						rtn												= new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.DateTime", Convert.ToString(value) }));
+						rtn												= new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.DateTime", Convert.ToString(value) }));
 					}
 					break;
 				case "EXPDATE":
@@ -813,7 +813,7 @@ namespace Welririx.Property {
 					}
 					else
 					{
-						rtn												= new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.DateTime", Convert.ToString(value) }));
+						rtn												= new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.DateTime", Convert.ToString(value) }));
 					}
 					break;
 				case "LOCATION":
@@ -837,7 +837,7 @@ namespace Welririx.Property {
 					}
 					else
 					{
-						rtn												= new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.String", Convert.ToString(value) }));
+						rtn												= new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				case "MFG":
@@ -861,7 +861,7 @@ namespace Welririx.Property {
 					}
 					else
 					{
-						rtn												= new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.String", Convert.ToString(value) }));
+						rtn												= new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				case "MODBY":
@@ -885,7 +885,7 @@ namespace Welririx.Property {
 					}
 					else
 					{
-						rtn												= new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.String", Convert.ToString(value) }));
+						rtn												= new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				case "MODDTTM":
@@ -909,7 +909,7 @@ namespace Welririx.Property {
 					}
 					else
 					{
-						rtn												= new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.DateTime", Convert.ToString(value) }));
+						rtn												= new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.DateTime", Convert.ToString(value) }));
 					}
 					break;
 				case "OPERATION":
@@ -933,7 +933,7 @@ namespace Welririx.Property {
 					}
 					else
 					{
-						rtn												= new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.String", Convert.ToString(value) }));
+						rtn												= new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				case "PVESSELID":
@@ -957,7 +957,7 @@ namespace Welririx.Property {
 					}
 					else
 					{
-						rtn												= new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.String", Convert.ToString(value) }));
+						rtn												= new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				case "PVESSELKEY":
@@ -983,7 +983,7 @@ namespace Welririx.Property {
 					}
 					else
 					{
-						rtn												= new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.Int32", Convert.ToString(value) }));
+						rtn												= new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.Int32", Convert.ToString(value) }));
 					}
 					break;
 				case "SERIALNUMBER":
@@ -1007,7 +1007,7 @@ namespace Welririx.Property {
 					}
 					else
 					{
-						rtn												= new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.String", Convert.ToString(value) }));
+						rtn												= new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				case "STATUS":
@@ -1031,7 +1031,7 @@ namespace Welririx.Property {
 					}
 					else
 					{
-						rtn												= new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.String", Convert.ToString(value) }));
+						rtn												= new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				case "STEAM":
@@ -1055,7 +1055,7 @@ namespace Welririx.Property {
 					}
 					else
 					{
-						rtn												= new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.String", Convert.ToString(value) }));
+						rtn												= new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				case "TYPE":
@@ -1079,7 +1079,7 @@ namespace Welririx.Property {
 					}
 					else
 					{
-						rtn												= new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.String", Convert.ToString(value) }));
+						rtn												= new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new String[]{ name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				default:
@@ -1144,7 +1144,7 @@ namespace Welririx.Property {
 					_propertyVesselsBaseData.SetNotNull(@"ASMECODE");
 				}
 				res											= GetChild(@"Welririx.Property.ASME_Codes", "ASME_Code", ref aiComp, true);
-				if (res[0].Code == 30)
+				if (res[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{
 					((IComponentCode)((IASME_Codes)aiComp)).Code				= _propertyVesselsBaseData.ASMECODE;
 				}
@@ -1312,7 +1312,7 @@ namespace Welririx.Property {
 			{
 				IComponent comp = null;
 				Result res = GetChild(@"Welririx.Property.GroupVesselLinkCollection", "GroupVesselLinks", ref comp);
-				if (res[0].Code == 30)
+				if (res[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{
 					((IGroupVesselLinkCollectionBase)((IGroupVesselLinkCollection)comp)).VesselKey = _propertyVesselsBaseData.PVESSELKEY;
 				}
@@ -1535,7 +1535,7 @@ namespace Welririx.Property {
 			{
 				IComponent comp = null;
 				Result res = GetChild(@"Welririx.Property.PropertyVesselLinkCollection", "PropertyVesselLinkLinks", ref comp);
-				if (res[0].Code == 30)
+				if (res[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{
 					((IPropertyVesselLinkCollectionBase)((IPropertyVesselLinkCollection)comp)).VesselKey = _propertyVesselsBaseData.PVESSELKEY;
 				}
@@ -1603,7 +1603,7 @@ namespace Welririx.Property {
 					_propertyVesselsBaseData.SetNotNull(@"STATUS");
 				}
 				res											= GetChild(@"Welririx.Property.PropertyDetailStatus", "Status", ref aiComp, true);
-				if (res[0].Code == 30)
+				if (res[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{
 					((IComponentCode)((IPropertyDetailStatus)aiComp)).Code				= _propertyVesselsBaseData.STATUS;
 				}
@@ -1702,7 +1702,7 @@ namespace Welririx.Property {
 					_propertyVesselsBaseData.SetNotNull(@"TYPE");
 				}
 				res											= GetChild(@"Welririx.Property.PropertyVesselType", "Type", ref aiComp, true);
-				if (res[0].Code == 30)
+				if (res[0].Code == GenericCoreResultCodes.EnsureFKIntegrityChildCreated)
 				{
 					((IComponentCode)((IPropertyVesselType)aiComp)).Code				= _propertyVesselsBaseData.TYPE;
 				}

@@ -63,7 +63,7 @@ namespace Welririx.Property
                     result += RollBackTransaction("A_1054_6761");
                     // Code 2031 marks an exception during Add. Update uses 2032 and Delete uses
                     // 2033, so the code alone tells which operation threw.
-                    result += new Result(2031, ResultSeverity.Fatal, ex);
+                    result += new Result((long)Errors.ComponentErrorAdd, ResultSeverity.Fatal, ex);
                 }
             }
             return result;
@@ -94,7 +94,7 @@ namespace Welririx.Property
                 catch (Exception ex)
                 {
                     result += RollBackTransaction("U_1054_6761");
-                    result += new Result(2032, ResultSeverity.Fatal, ex);
+                    result += new Result((long)Errors.ComponentErrorUpdate, ResultSeverity.Fatal, ex);
                 }
             }
             return result;
@@ -125,7 +125,7 @@ namespace Welririx.Property
                 catch (Exception ex)
                 {
                     result += RollBackTransaction("D_1054_6761");
-                    result += new Result(2033, ResultSeverity.Fatal, ex);
+                    result += new Result((long)Errors.ComponentErrorDelete, ResultSeverity.Fatal, ex);
                 }
             }
             return result;

@@ -195,7 +195,7 @@ public abstract class PropertyZoneUseGroupBase : Welririx.Core.ComponentCode, IP
 						else
 							_propertyZoneUseGroupBaseData.SetNotNull("ADDBY");
 					}
-					else{result += new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));}
+					else{result += new Welririx.Core.Result(Welririx.Core.GenericCoreResultCodes.ComponentErrorInvalidValue, Welririx.Core.ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));}
 					break;
 				case "ADDDTTM":
 					//auto-load
@@ -213,7 +213,7 @@ public abstract class PropertyZoneUseGroupBase : Welririx.Core.ComponentCode, IP
 						else
 							_propertyZoneUseGroupBaseData.SetNotNull("ADDDTTM");
 					}
-					else{result += new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));}
+					else{result += new Welririx.Core.Result(Welririx.Core.GenericCoreResultCodes.ComponentErrorInvalidValue, Welririx.Core.ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));}
 					break;
 				case "CODE":
 					if (value is System.String)
@@ -232,7 +232,7 @@ public abstract class PropertyZoneUseGroupBase : Welririx.Core.ComponentCode, IP
 						else
 							_propertyZoneUseGroupBaseData.SetNotNull("CODE");
 					}
-					else{result += new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));}
+					else{result += new Welririx.Core.Result(Welririx.Core.GenericCoreResultCodes.ComponentErrorInvalidValue, Welririx.Core.ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));}
 					break;
 				case "DESCRIPT":
 					//auto-load
@@ -250,7 +250,7 @@ public abstract class PropertyZoneUseGroupBase : Welririx.Core.ComponentCode, IP
 						else
 							_propertyZoneUseGroupBaseData.SetNotNull("DESCRIPT");
 					}
-					else{result += new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));}
+					else{result += new Welririx.Core.Result(Welririx.Core.GenericCoreResultCodes.ComponentErrorInvalidValue, Welririx.Core.ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));}
 					break;
 				case "EFFDATE":
 					//auto-load
@@ -268,7 +268,7 @@ public abstract class PropertyZoneUseGroupBase : Welririx.Core.ComponentCode, IP
 						else
 							_propertyZoneUseGroupBaseData.SetNotNull("EFFDATE");
 					}
-					else{result += new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));}
+					else{result += new Welririx.Core.Result(Welririx.Core.GenericCoreResultCodes.ComponentErrorInvalidValue, Welririx.Core.ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));}
 					break;
 				case "EXPDATE":
 					//auto-load
@@ -286,7 +286,7 @@ public abstract class PropertyZoneUseGroupBase : Welririx.Core.ComponentCode, IP
 						else
 							_propertyZoneUseGroupBaseData.SetNotNull("EXPDATE");
 					}
-					else{result += new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));}
+					else{result += new Welririx.Core.Result(Welririx.Core.GenericCoreResultCodes.ComponentErrorInvalidValue, Welririx.Core.ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));}
 					break;
 				case "MODBY":
 					//auto-load
@@ -304,7 +304,7 @@ public abstract class PropertyZoneUseGroupBase : Welririx.Core.ComponentCode, IP
 						else
 							_propertyZoneUseGroupBaseData.SetNotNull("MODBY");
 					}
-					else{result += new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));}
+					else{result += new Welririx.Core.Result(Welririx.Core.GenericCoreResultCodes.ComponentErrorInvalidValue, Welririx.Core.ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));}
 					break;
 				case "MODDTTM":
 					//auto-load
@@ -322,7 +322,7 @@ public abstract class PropertyZoneUseGroupBase : Welririx.Core.ComponentCode, IP
 						else
 							_propertyZoneUseGroupBaseData.SetNotNull("MODDTTM");
 					}
-					else{result += new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));}
+					else{result += new Welririx.Core.Result(Welririx.Core.GenericCoreResultCodes.ComponentErrorInvalidValue, Welririx.Core.ResultSeverity.Error , LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));}
 					break;
 				default:
 					result += base.SetDataValue( name, value ); 

@@ -211,7 +211,7 @@ namespace Welririx.Property
 						
 					}
 					else
-						oResult = this.GetResult((long)28011, "Component_ErrorInvalidValue", name, StringType.Instance.FullName, System.Convert.ToString(value));
+						oResult = this.GetResult(GenericCoreResultCodes.ComponentErrorInvalidValue, "Component_ErrorInvalidValue", name, StringType.Instance.FullName, System.Convert.ToString(value));
 
 					break;
 				default:

@@ -197,11 +197,7 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        long lEventID = 0x6d6bL;
-                        ResultSeverity severity = ResultSeverity.Error;
-                        string tag = "Component_ErrorInvalidValue";
-                        string[] tokens = new string[] { name, "System.Int32", Convert.ToString(value) };
-                        result = new Result(lEventID, severity, base.LoadLocalString(tag, tokens));
+                        result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "GROUPKEY":
@@ -227,11 +223,7 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        long lEventID = 0x6d6bL;
-                        ResultSeverity severity = ResultSeverity.Error;
-                        string tag = "Component_ErrorInvalidValue";
-                        string[] tokens = new string[] { name, "System.Int32", Convert.ToString(value) };
-                        result = new Result(lEventID, severity, base.LoadLocalString(tag, tokens));
+                        result = new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 default:

@@ -7,7 +7,7 @@ namespace Welririx.Core
 	/// <summary>Result codes of the framework.</summary>
 	public static class GenericCoreResultCodes
 	{
-		/// <summary>GetChild made a new child; the components write 30 for it elsewhere.</summary>
+		/// <summary>GetChild made a new child.</summary>
 		public const long EnsureFKIntegrityChildCreated = 30;
 		/// <summary>A required value is missing (the stand-in's own code).</summary>
 		public const long ComponentValueRequired = 28010;
