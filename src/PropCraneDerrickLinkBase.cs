@@ -40,24 +40,24 @@ namespace Welririx.Property
         protected override Result CheckAllRequired()
         {
             Result result = Result.Success;
-            Result result2 = Result.Success;
+            Result childResult = Result.Success;
             result = base.CheckAllRequired();
             if (null != this.CraneDerrickKey)
             {
-                result2 = this.CraneDerrickKey.CheckRequiredIDs();
+                childResult = this.CraneDerrickKey.CheckRequiredIDs();
             }
-            if (null == this.CraneDerrickKey || this.CraneDerrickKey.IsNullRec || (this.IsNull("PCRANEDERRIKKEY") || !result2.IsSuccess))
+            if (null == this.CraneDerrickKey || this.CraneDerrickKey.IsNullRec || (this.IsNull("PCRANEDERRIKKEY") || !childResult.IsSuccess))
             {
-                result = result.Add(result2);
+                result = result.Add(childResult);
                 result = result.Add(new Result(3952000L, ResultSeverity.ValidationError, base.LoadLocalString("Component_ErrorRequired", new string[] { "CraneDerrickKey", "PropCraneDerrickLink" })));
             }
             if (null != this.PropertyKey)
             {
-                result2 = this.PropertyKey.CheckRequiredIDs();
+                childResult = this.PropertyKey.CheckRequiredIDs();
             }
-            if (null == this.PropertyKey || this.PropertyKey.IsNullRec || (this.IsNull("PROPKEY") || !result2.IsSuccess))
+            if (null == this.PropertyKey || this.PropertyKey.IsNullRec || (this.IsNull("PROPKEY") || !childResult.IsSuccess))
             {
-                result = result.Add(result2);
+                result = result.Add(childResult);
                 result = result.Add(new Result(3952002L, ResultSeverity.ValidationError, base.LoadLocalString("Component_ErrorRequired", new string[] { "PropertyKey", "PropCraneDerrickLink" })));
             }
             return result;
@@ -66,15 +66,15 @@ namespace Welririx.Property
         protected override Result CheckChildrenInDatabase()
         {
             Result result = Result.Success;
-            Result result2 = Result.Success;
+            Result childResult = Result.Success;
             result = base.CheckChildrenInDatabase();
             if (null != this.CraneDerrickKey)
             {
-                result2 = this.CraneDerrickKey.CheckInDatabase();
-                if (!result2.IsSuccess)
+                childResult = this.CraneDerrickKey.CheckInDatabase();
+                if (!childResult.IsSuccess)
                 {
                     result = result.Add(new Result(3952001L, ResultSeverity.ValidationError, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "CraneDerrickKey" })));
-                    result = result.Add(result2);
+                    result = result.Add(childResult);
                 }
                 else if ((this.IsDirty("PCRANEDERRIKKEY") && !this.CraneDerrickKey.IsEffective) && this.CraneDerrickKey.IsLoaded)
                 {
@@ -87,11 +87,11 @@ namespace Welririx.Property
             }
             if (null != this.PropertyKey)
             {
-                result2 = this.PropertyKey.CheckInDatabase();
-                if (!result2.IsSuccess)
+                childResult = this.PropertyKey.CheckInDatabase();
+                if (!childResult.IsSuccess)
                 {
                     result = result.Add(new Result(3952003L, ResultSeverity.ValidationError, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "PropertyKey" })));
-                    result = result.Add(result2);
+                    result = result.Add(childResult);
                 }
                 else if ((this.IsDirty("PROPKEY") && !this.PropertyKey.IsEffective) && this.PropertyKey.IsLoaded)
                 {
@@ -107,49 +107,48 @@ namespace Welririx.Property
 
         public override object GetDataValue(string name)
         {
-            object obj2 = null;
-            string str = name.ToUpper();
-            switch (str)
+            object value = null;
+            switch (name.ToUpper())
             {
                 case "ADDBY":
                     if (base.CanAutoLoad(name))
                     {
                         base.LoadByKey();
                     }
-                    obj2 = this._propCraneDerrickLinkBaseData.ADDBY;
+                    value = this._propCraneDerrickLinkBaseData.ADDBY;
                     break;
                 case "ADDDTTM":
                     if (base.CanAutoLoad(name))
                     {
                         base.LoadByKey();
                     }
-                    obj2 = this._propCraneDerrickLinkBaseData.ADDDTTM;
+                    value = this._propCraneDerrickLinkBaseData.ADDDTTM;
                     break;
                 case "MODBY":
                     if (base.CanAutoLoad(name))
                     {
                         base.LoadByKey();
                     }
-                    obj2 = this._propCraneDerrickLinkBaseData.MODBY;
+                    value = this._propCraneDerrickLinkBaseData.MODBY;
                     break;
                 case "MODDTTM":
                     if (base.CanAutoLoad(name))
                     {
                         base.LoadByKey();
                     }
-                    obj2 = this._propCraneDerrickLinkBaseData.MODDTTM;
+                    value = this._propCraneDerrickLinkBaseData.MODDTTM;
                     break;
                 case "PCRANEDERRIKKEY":
-                    obj2 = this._propCraneDerrickLinkBaseData.PCRANEDERRIKKEY;
+                    value = this._propCraneDerrickLinkBaseData.PCRANEDERRIKKEY;
                     break;
                 case "PROPKEY":
-                    obj2 = this._propCraneDerrickLinkBaseData.PROPKEY;
+                    value = this._propCraneDerrickLinkBaseData.PROPKEY;
                     break;
                 default:
-                    obj2 = base.GetDataValue(name);
+                    value = base.GetDataValue(name);
                     break;
             }
-            return obj2;
+            return value;
         }
 
         public static Result GetFKRelationships(ref RelationPool oFKRelationships)
@@ -303,8 +302,7 @@ namespace Welririx.Property
         public override Result SetDataValue(string name, object value)
         {
             Result success = Result.Success;
-            string str = name.ToUpper();
-            switch (str)
+            switch (name.ToUpper())
             {
                 case "ADDBY":
                     if (base.CanAutoLoad(name))
@@ -509,15 +507,15 @@ namespace Welririx.Property
             }
             set
             {
-                bool flag = false;
-                bool flag2 = false;
+                bool notifyParent = false;
+                bool raiseEvent = false;
                 if (((null == value) && (this._propCraneDerrickLinkBaseData.PCRANEDERRIKKEY != NullDefault.IntDefault)) || ((null != value) && (this._propCraneDerrickLinkBaseData.PCRANEDERRIKKEY != value.PropertyCraneDerrickKey)))
                 {
                     this._propCraneDerrickLinkBaseData.SetDirty("PCRANEDERRIKKEY");
-                    flag2 = true;
+                    raiseEvent = true;
                     base.IsValid = false;
                     base.IsLoaded = false;
-                    flag = true;
+                    notifyParent = true;
                 }
                 if ((null == value) || (value.PropertyCraneDerrickKey == 0))
                 {
@@ -530,11 +528,11 @@ namespace Welririx.Property
                     this._propCraneDerrickLinkBaseData.PCRANEDERRIKKEY = value.PropertyCraneDerrickKey;
                 }
                 this._propCraneDerrickLinkBaseData.SetNotNull("PCRANEDERRIKKEY");
-                if (flag)
+                if (notifyParent)
                 {
                     base.NotifyParent();
                 }
-                if (flag2)
+                if (raiseEvent)
                 {
                     base.InternalOnPropertyChanged("PCRANEDERRIKKEY", this._propCraneDerrickLinkBaseData.PCRANEDERRIKKEY);
                 }
@@ -566,15 +564,15 @@ namespace Welririx.Property
             }
             set
             {
-                bool flag = false;
-                bool flag2 = false;
+                bool notifyParent = false;
+                bool raiseEvent = false;
                 if (((null == value) && (this._propCraneDerrickLinkBaseData.PROPKEY != NullDefault.IntDefault)) || ((null != value) && (this._propCraneDerrickLinkBaseData.PROPKEY != value.PropertyKey)))
                 {
                     this._propCraneDerrickLinkBaseData.SetDirty("PROPKEY");
-                    flag2 = true;
+                    raiseEvent = true;
                     base.IsValid = false;
                     base.IsLoaded = false;
-                    flag = true;
+                    notifyParent = true;
                 }
                 if ((null == value) || (value.PropertyKey == 0))
                 {
@@ -587,11 +585,11 @@ namespace Welririx.Property
                     this._propCraneDerrickLinkBaseData.PROPKEY = value.PropertyKey;
                 }
                 this._propCraneDerrickLinkBaseData.SetNotNull("PROPKEY");
-                if (flag)
+                if (notifyParent)
                 {
                     base.NotifyParent();
                 }
-                if (flag2)
+                if (raiseEvent)
                 {
                     base.InternalOnPropertyChanged("PROPKEY", this._propCraneDerrickLinkBaseData.PROPKEY);
                 }
@@ -631,30 +629,29 @@ namespace Welririx.Property
 
             public override int GetColumnIndex(string name)
             {
-                int num = -1;
-                string str = name.ToUpper();
-                switch (str)
+                int index = -1;
+                switch (name.ToUpper())
                 {
                     case "ADDBY":
-                        num = 0;
+                        index = 0;
                         break;
                     case "ADDDTTM":
-                        num = 1;
+                        index = 1;
                         break;
                     case "MODBY":
-                        num = 2;
+                        index = 2;
                         break;
                     case "MODDTTM":
-                        num = 3;
+                        index = 3;
                         break;
                     case "PCRANEDERRIKKEY":
-                        num = 4;
+                        index = 4;
                         break;
                     case "PROPKEY":
-                        num = 5;
+                        index = 5;
                         break;
                 }
-                return num;
+                return index;
             }
 
             protected override void Copy(PropCraneDerrickLinkBase.PropCraneDerrickLinkBaseData from, PropCraneDerrickLinkBase.PropCraneDerrickLinkBaseData to)

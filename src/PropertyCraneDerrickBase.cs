@@ -150,11 +150,11 @@ namespace Welririx.Property
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool raiseEvent = false;
 				if (this._propertyCraneDerrickBaseData.CHARACTERISTIC1 != value)
 				{
 					this._propertyCraneDerrickBaseData.SetDirty("CHARACTERISTIC1");
-					flag = true;
+					raiseEvent = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -166,7 +166,7 @@ namespace Welririx.Property
 					this._propertyCraneDerrickBaseData.SetNotNull("CHARACTERISTIC1");
 					this._propertyCraneDerrickBaseData.CHARACTERISTIC1 = value;
 				}
-				if (flag)
+				if (raiseEvent)
 				{
 					base.InternalOnPropertyChanged("CHARACTERISTIC1", this._propertyCraneDerrickBaseData.CHARACTERISTIC1);
 				}
@@ -189,11 +189,11 @@ namespace Welririx.Property
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool raiseEvent = false;
 				if (this._propertyCraneDerrickBaseData.CHARACTERISTIC2 != value)
 				{
 					this._propertyCraneDerrickBaseData.SetDirty("CHARACTERISTIC2");
-					flag = true;
+					raiseEvent = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -205,7 +205,7 @@ namespace Welririx.Property
 					this._propertyCraneDerrickBaseData.SetNotNull("CHARACTERISTIC2");
 					this._propertyCraneDerrickBaseData.CHARACTERISTIC2 = value;
 				}
-				if (flag)
+				if (raiseEvent)
 				{
 					base.InternalOnPropertyChanged("CHARACTERISTIC2", this._propertyCraneDerrickBaseData.CHARACTERISTIC2);
 				}
@@ -228,11 +228,11 @@ namespace Welririx.Property
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool raiseEvent = false;
 				if (this._propertyCraneDerrickBaseData.CHARACTERISTIC3 != value)
 				{
 					this._propertyCraneDerrickBaseData.SetDirty("CHARACTERISTIC3");
-					flag = true;
+					raiseEvent = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -244,7 +244,7 @@ namespace Welririx.Property
 					this._propertyCraneDerrickBaseData.SetNotNull("CHARACTERISTIC3");
 					this._propertyCraneDerrickBaseData.CHARACTERISTIC3 = value;
 				}
-				if (flag)
+				if (raiseEvent)
 				{
 					base.InternalOnPropertyChanged("CHARACTERISTIC3", this._propertyCraneDerrickBaseData.CHARACTERISTIC3);
 				}
@@ -267,11 +267,11 @@ namespace Welririx.Property
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool raiseEvent = false;
 				if (this._propertyCraneDerrickBaseData.CHARACTERISTIC4 != value)
 				{
 					this._propertyCraneDerrickBaseData.SetDirty("CHARACTERISTIC4");
-					flag = true;
+					raiseEvent = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -283,7 +283,7 @@ namespace Welririx.Property
 					this._propertyCraneDerrickBaseData.SetNotNull("CHARACTERISTIC4");
 					this._propertyCraneDerrickBaseData.CHARACTERISTIC4 = value;
 				}
-				if (flag)
+				if (raiseEvent)
 				{
 					base.InternalOnPropertyChanged("CHARACTERISTIC4", this._propertyCraneDerrickBaseData.CHARACTERISTIC4);
 				}
@@ -306,11 +306,11 @@ namespace Welririx.Property
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool raiseEvent = false;
 				if (this._propertyCraneDerrickBaseData.CRANEDERRICKID != value)
 				{
 					this._propertyCraneDerrickBaseData.SetDirty("CRANEDERRICKID");
-					flag = true;
+					raiseEvent = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -322,7 +322,7 @@ namespace Welririx.Property
 					this._propertyCraneDerrickBaseData.SetNotNull("CRANEDERRICKID");
 					this._propertyCraneDerrickBaseData.CRANEDERRICKID = value;
 				}
-				if (flag)
+				if (raiseEvent)
 				{
 					base.InternalOnPropertyChanged("CRANEDERRICKID", this._propertyCraneDerrickBaseData.CRANEDERRICKID);
 				}
@@ -345,11 +345,11 @@ namespace Welririx.Property
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool raiseEvent = false;
 				if (this._propertyCraneDerrickBaseData.EFFDATE != value)
 				{
 					this._propertyCraneDerrickBaseData.SetDirty("EFFDATE");
-					flag = true;
+					raiseEvent = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -361,7 +361,7 @@ namespace Welririx.Property
 					this._propertyCraneDerrickBaseData.SetNotNull("EFFDATE");
 					this._propertyCraneDerrickBaseData.EFFDATE = value;
 				}
-				if (flag)
+				if (raiseEvent)
 				{
 					base.InternalOnPropertyChanged("EFFDATE", this._propertyCraneDerrickBaseData.EFFDATE);
 				}
@@ -384,11 +384,11 @@ namespace Welririx.Property
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool raiseEvent = false;
 				if (this._propertyCraneDerrickBaseData.EXPDATE != value)
 				{
 					this._propertyCraneDerrickBaseData.SetDirty("EXPDATE");
-					flag = true;
+					raiseEvent = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -400,7 +400,7 @@ namespace Welririx.Property
 					this._propertyCraneDerrickBaseData.SetNotNull("EXPDATE");
 					this._propertyCraneDerrickBaseData.EXPDATE = value;
 				}
-				if (flag)
+				if (raiseEvent)
 				{
 					base.InternalOnPropertyChanged("EXPDATE", this._propertyCraneDerrickBaseData.EXPDATE);
 				}
@@ -437,11 +437,11 @@ namespace Welririx.Property
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool raiseEvent = false;
 				if (this._propertyCraneDerrickBaseData.LOCATION != value)
 				{
 					this._propertyCraneDerrickBaseData.SetDirty("LOCATION");
-					flag = true;
+					raiseEvent = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -453,7 +453,7 @@ namespace Welririx.Property
 					this._propertyCraneDerrickBaseData.SetNotNull("LOCATION");
 					this._propertyCraneDerrickBaseData.LOCATION = value;
 				}
-				if (flag)
+				if (raiseEvent)
 				{
 					base.InternalOnPropertyChanged("LOCATION", this._propertyCraneDerrickBaseData.LOCATION);
 				}
@@ -476,11 +476,11 @@ namespace Welririx.Property
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool raiseEvent = false;
 				if (this._propertyCraneDerrickBaseData.MFG != value)
 				{
 					this._propertyCraneDerrickBaseData.SetDirty("MFG");
-					flag = true;
+					raiseEvent = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -492,7 +492,7 @@ namespace Welririx.Property
 					this._propertyCraneDerrickBaseData.SetNotNull("MFG");
 					this._propertyCraneDerrickBaseData.MFG = value;
 				}
-				if (flag)
+				if (raiseEvent)
 				{
 					base.InternalOnPropertyChanged("MFG", this._propertyCraneDerrickBaseData.MFG);
 				}
@@ -521,15 +521,15 @@ namespace Welririx.Property
 			}
 			set
 			{
-				bool flag = false;
-				bool flag2 = false;
+				bool notifyParent = false;
+				bool raiseEvent = false;
 				if (this._propertyCraneDerrickBaseData.PCRANEDERRICKKEY != value)
 				{
 					this._propertyCraneDerrickBaseData.SetDirty("PCRANEDERRICKKEY");
-					flag2 = true;
+					raiseEvent = true;
 					base.IsValid = false;
 					base.IsLoaded = false;
-					flag = true;
+					notifyParent = true;
 				}
 				if (Component.IsEmptyValue(value))
 				{
@@ -541,11 +541,11 @@ namespace Welririx.Property
 					this._propertyCraneDerrickBaseData.SetNotNull("PCRANEDERRICKKEY");
 					this._propertyCraneDerrickBaseData.PCRANEDERRICKKEY = value;
 				}
-				if (flag)
+				if (notifyParent)
 				{
 					base.NotifyParent();
 				}
-				if (flag2)
+				if (raiseEvent)
 				{
 					base.InternalOnPropertyChanged("PCRANEDERRICKKEY", this._propertyCraneDerrickBaseData.PCRANEDERRICKKEY);
 				}
@@ -585,11 +585,11 @@ namespace Welririx.Property
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool raiseEvent = false;
 				if ((value == null && this._propertyCraneDerrickBaseData.STATUS != NullDefault.StringDefault) || (value != null && this._propertyCraneDerrickBaseData.STATUS != ((IPropertyDetailStatus)value).Code))
 				{
 					this._propertyCraneDerrickBaseData.SetDirty("STATUS");
-					flag = true;
+					raiseEvent = true;
 				}
 				if (value == null || ((IPropertyDetailStatus)value).Code == "")
 				{
@@ -602,7 +602,7 @@ namespace Welririx.Property
 					this._propertyCraneDerrickBaseData.STATUS = ((IPropertyDetailStatus)value).Code;
 				}
 				this._propertyCraneDerrickBaseData.SetNotNull("STATUS");
-				if (flag)
+				if (raiseEvent)
 				{
 					base.InternalOnPropertyChanged("STATUS", this._propertyCraneDerrickBaseData.STATUS);
 				}
@@ -642,11 +642,11 @@ namespace Welririx.Property
 				{
 					base.LoadByKey();
 				}
-				bool flag = false;
+				bool raiseEvent = false;
 				if ((value == null && this._propertyCraneDerrickBaseData.TYPE != NullDefault.StringDefault) || (value != null && this._propertyCraneDerrickBaseData.TYPE != ((IPropertyCraneDerrickType)value).Code))
 				{
 					this._propertyCraneDerrickBaseData.SetDirty("TYPE");
-					flag = true;
+					raiseEvent = true;
 				}
 				if (value == null || ((IPropertyCraneDerrickType)value).Code == "")
 				{
@@ -659,7 +659,7 @@ namespace Welririx.Property
 					this._propertyCraneDerrickBaseData.TYPE = ((IPropertyCraneDerrickType)value).Code;
 				}
 				this._propertyCraneDerrickBaseData.SetNotNull("TYPE");
-				if (flag)
+				if (raiseEvent)
 				{
 					base.InternalOnPropertyChanged("TYPE", this._propertyCraneDerrickBaseData.TYPE);
 				}
@@ -774,8 +774,7 @@ namespace Welririx.Property
 		public override object GetDataValue(string name)
 		{
 			object result = null;
-			string text = name.ToUpper();
-			switch (text)
+			switch (name.ToUpper())
 			{
 			case "ADDBY":
 				if (base.CanAutoLoad(name))
@@ -937,191 +936,191 @@ namespace Welririx.Property
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.Property.PropertyCraneDerrick";
 						oTable.TableType = TableType.Detail;
-						SchemaColumn schemaColumn = new SchemaColumn();
-						schemaColumn.Name = "ADDBY";
-						schemaColumn.CommonID = "AddedBy";
-						schemaColumn.DataType = "V";
-						schemaColumn.ParentObject = oTable;
-						schemaColumn.Length = 30;
-						schemaColumn.UseSearchOrder = 0;
-						schemaColumn.ShowSearchOrder = 0;
-						schemaColumn.DefaultValue = "";
-						schemaColumn.HasCheckConstraint = false;
-						oTable.Columns.Add("ADDBY", schemaColumn);
-						SchemaColumn schemaColumn2 = new SchemaColumn();
-						schemaColumn2.Name = "ADDDTTM";
-						schemaColumn2.CommonID = "AddedDateTime";
-						schemaColumn2.DataType = "T";
-						schemaColumn2.ParentObject = oTable;
-						schemaColumn2.Length = 0;
-						schemaColumn2.UseSearchOrder = 0;
-						schemaColumn2.ShowSearchOrder = 0;
-						schemaColumn2.DefaultValue = "GETDATE()";
-						schemaColumn2.HasCheckConstraint = false;
-						oTable.Columns.Add("ADDDTTM", schemaColumn2);
-						SchemaColumn schemaColumn3 = new SchemaColumn();
-						schemaColumn3.Name = "CHARACTERISTIC1";
-						schemaColumn3.CommonID = "Characteristic1";
-						schemaColumn3.DataType = "V";
-						schemaColumn3.ParentObject = oTable;
-						schemaColumn3.Length = 50;
-						schemaColumn3.UseSearchOrder = 0;
-						schemaColumn3.ShowSearchOrder = 0;
-						schemaColumn3.DefaultValue = "";
-						schemaColumn3.HasCheckConstraint = false;
-						oTable.Columns.Add("CHARACTERISTIC1", schemaColumn3);
-						SchemaColumn schemaColumn4 = new SchemaColumn();
-						schemaColumn4.Name = "CHARACTERISTIC2";
-						schemaColumn4.CommonID = "Characteristic2";
-						schemaColumn4.DataType = "V";
-						schemaColumn4.ParentObject = oTable;
-						schemaColumn4.Length = 50;
-						schemaColumn4.UseSearchOrder = 0;
-						schemaColumn4.ShowSearchOrder = 0;
-						schemaColumn4.DefaultValue = "";
-						schemaColumn4.HasCheckConstraint = false;
-						oTable.Columns.Add("CHARACTERISTIC2", schemaColumn4);
-						SchemaColumn schemaColumn5 = new SchemaColumn();
-						schemaColumn5.Name = "CHARACTERISTIC3";
-						schemaColumn5.CommonID = "Characteristic3";
-						schemaColumn5.DataType = "V";
-						schemaColumn5.ParentObject = oTable;
-						schemaColumn5.Length = 50;
-						schemaColumn5.UseSearchOrder = 0;
-						schemaColumn5.ShowSearchOrder = 0;
-						schemaColumn5.DefaultValue = "";
-						schemaColumn5.HasCheckConstraint = false;
-						oTable.Columns.Add("CHARACTERISTIC3", schemaColumn5);
-						SchemaColumn schemaColumn6 = new SchemaColumn();
-						schemaColumn6.Name = "CHARACTERISTIC4";
-						schemaColumn6.CommonID = "Characteristic4";
-						schemaColumn6.DataType = "V";
-						schemaColumn6.ParentObject = oTable;
-						schemaColumn6.Length = 50;
-						schemaColumn6.UseSearchOrder = 0;
-						schemaColumn6.ShowSearchOrder = 0;
-						schemaColumn6.DefaultValue = "";
-						schemaColumn6.HasCheckConstraint = false;
-						oTable.Columns.Add("CHARACTERISTIC4", schemaColumn6);
-						SchemaColumn schemaColumn7 = new SchemaColumn();
-						schemaColumn7.Name = "CRANEDERRICKID";
-						schemaColumn7.CommonID = "CraneDerrickID";
-						schemaColumn7.DataType = "V";
-						schemaColumn7.ParentObject = oTable;
-						schemaColumn7.Length = 30;
-						schemaColumn7.UseSearchOrder = 0;
-						schemaColumn7.ShowSearchOrder = 0;
-						schemaColumn7.DefaultValue = "";
-						schemaColumn7.HasCheckConstraint = false;
-						oTable.Columns.Add("CRANEDERRICKID", schemaColumn7);
-						SchemaColumn schemaColumn8 = new SchemaColumn();
-						schemaColumn8.Name = "EFFDATE";
-						schemaColumn8.CommonID = "EffectiveDate";
-						schemaColumn8.DataType = "T";
-						schemaColumn8.ParentObject = oTable;
-						schemaColumn8.Length = 0;
-						schemaColumn8.UseSearchOrder = 0;
-						schemaColumn8.ShowSearchOrder = 0;
-						schemaColumn8.DefaultValue = "";
-						schemaColumn8.HasCheckConstraint = false;
-						oTable.Columns.Add("EFFDATE", schemaColumn8);
-						SchemaColumn schemaColumn9 = new SchemaColumn();
-						schemaColumn9.Name = "EXPDATE";
-						schemaColumn9.CommonID = "ExpireDate";
-						schemaColumn9.DataType = "T";
-						schemaColumn9.ParentObject = oTable;
-						schemaColumn9.Length = 0;
-						schemaColumn9.UseSearchOrder = 0;
-						schemaColumn9.ShowSearchOrder = 0;
-						schemaColumn9.DefaultValue = "";
-						schemaColumn9.HasCheckConstraint = false;
-						oTable.Columns.Add("EXPDATE", schemaColumn9);
-						SchemaColumn schemaColumn10 = new SchemaColumn();
-						schemaColumn10.Name = "MODBY";
-						schemaColumn10.CommonID = "LastModifiedBy";
-						schemaColumn10.DataType = "V";
-						schemaColumn10.ParentObject = oTable;
-						schemaColumn10.Length = 30;
-						schemaColumn10.UseSearchOrder = 0;
-						schemaColumn10.ShowSearchOrder = 0;
-						schemaColumn10.DefaultValue = "";
-						schemaColumn10.HasCheckConstraint = false;
-						oTable.Columns.Add("MODBY", schemaColumn10);
-						SchemaColumn schemaColumn11 = new SchemaColumn();
-						schemaColumn11.Name = "MODDTTM";
-						schemaColumn11.CommonID = "LastModifiedDateTime";
-						schemaColumn11.DataType = "T";
-						schemaColumn11.ParentObject = oTable;
-						schemaColumn11.Length = 0;
-						schemaColumn11.UseSearchOrder = 0;
-						schemaColumn11.ShowSearchOrder = 0;
-						schemaColumn11.DefaultValue = "";
-						schemaColumn11.HasCheckConstraint = false;
-						oTable.Columns.Add("MODDTTM", schemaColumn11);
-						SchemaColumn schemaColumn12 = new SchemaColumn();
-						schemaColumn12.Name = "LOCATION";
-						schemaColumn12.CommonID = "Location";
-						schemaColumn12.DataType = "V";
-						schemaColumn12.ParentObject = oTable;
-						schemaColumn12.Length = 300;
-						schemaColumn12.UseSearchOrder = 0;
-						schemaColumn12.ShowSearchOrder = 0;
-						schemaColumn12.DefaultValue = "";
-						schemaColumn12.HasCheckConstraint = false;
-						oTable.Columns.Add("LOCATION", schemaColumn12);
-						SchemaColumn schemaColumn13 = new SchemaColumn();
-						schemaColumn13.Name = "MFG";
-						schemaColumn13.CommonID = "Mfg";
-						schemaColumn13.DataType = "V";
-						schemaColumn13.ParentObject = oTable;
-						schemaColumn13.Length = 300;
-						schemaColumn13.UseSearchOrder = 0;
-						schemaColumn13.ShowSearchOrder = 0;
-						schemaColumn13.DefaultValue = "";
-						schemaColumn13.HasCheckConstraint = false;
-						oTable.Columns.Add("MFG", schemaColumn13);
-						SchemaColumn schemaColumn14 = new SchemaColumn();
-						schemaColumn14.Name = "PCRANEDERRICKKEY";
-						schemaColumn14.CommonID = "PropertyCraneDerrickKey";
-						schemaColumn14.DataType = "I";
-						schemaColumn14.ParentObject = oTable;
-						schemaColumn14.Length = 0;
-						schemaColumn14.UseSearchOrder = 0;
-						schemaColumn14.ShowSearchOrder = 0;
-						schemaColumn14.DefaultValue = "";
-						schemaColumn14.HasCheckConstraint = false;
-						schemaColumn14.Key = "PRIMARY";
-						schemaColumn14.RefTable = "ZEQ_PCRANEDERRICK";
+						SchemaColumn schemaColumnADDBY = new SchemaColumn();
+						schemaColumnADDBY.Name = "ADDBY";
+						schemaColumnADDBY.CommonID = "AddedBy";
+						schemaColumnADDBY.DataType = "V";
+						schemaColumnADDBY.ParentObject = oTable;
+						schemaColumnADDBY.Length = 30;
+						schemaColumnADDBY.UseSearchOrder = 0;
+						schemaColumnADDBY.ShowSearchOrder = 0;
+						schemaColumnADDBY.DefaultValue = "";
+						schemaColumnADDBY.HasCheckConstraint = false;
+						oTable.Columns.Add("ADDBY", schemaColumnADDBY);
+						SchemaColumn schemaColumnADDDTTM = new SchemaColumn();
+						schemaColumnADDDTTM.Name = "ADDDTTM";
+						schemaColumnADDDTTM.CommonID = "AddedDateTime";
+						schemaColumnADDDTTM.DataType = "T";
+						schemaColumnADDDTTM.ParentObject = oTable;
+						schemaColumnADDDTTM.Length = 0;
+						schemaColumnADDDTTM.UseSearchOrder = 0;
+						schemaColumnADDDTTM.ShowSearchOrder = 0;
+						schemaColumnADDDTTM.DefaultValue = "GETDATE()";
+						schemaColumnADDDTTM.HasCheckConstraint = false;
+						oTable.Columns.Add("ADDDTTM", schemaColumnADDDTTM);
+						SchemaColumn schemaColumnCHARACTERISTIC1 = new SchemaColumn();
+						schemaColumnCHARACTERISTIC1.Name = "CHARACTERISTIC1";
+						schemaColumnCHARACTERISTIC1.CommonID = "Characteristic1";
+						schemaColumnCHARACTERISTIC1.DataType = "V";
+						schemaColumnCHARACTERISTIC1.ParentObject = oTable;
+						schemaColumnCHARACTERISTIC1.Length = 50;
+						schemaColumnCHARACTERISTIC1.UseSearchOrder = 0;
+						schemaColumnCHARACTERISTIC1.ShowSearchOrder = 0;
+						schemaColumnCHARACTERISTIC1.DefaultValue = "";
+						schemaColumnCHARACTERISTIC1.HasCheckConstraint = false;
+						oTable.Columns.Add("CHARACTERISTIC1", schemaColumnCHARACTERISTIC1);
+						SchemaColumn schemaColumnCHARACTERISTIC2 = new SchemaColumn();
+						schemaColumnCHARACTERISTIC2.Name = "CHARACTERISTIC2";
+						schemaColumnCHARACTERISTIC2.CommonID = "Characteristic2";
+						schemaColumnCHARACTERISTIC2.DataType = "V";
+						schemaColumnCHARACTERISTIC2.ParentObject = oTable;
+						schemaColumnCHARACTERISTIC2.Length = 50;
+						schemaColumnCHARACTERISTIC2.UseSearchOrder = 0;
+						schemaColumnCHARACTERISTIC2.ShowSearchOrder = 0;
+						schemaColumnCHARACTERISTIC2.DefaultValue = "";
+						schemaColumnCHARACTERISTIC2.HasCheckConstraint = false;
+						oTable.Columns.Add("CHARACTERISTIC2", schemaColumnCHARACTERISTIC2);
+						SchemaColumn schemaColumnCHARACTERISTIC3 = new SchemaColumn();
+						schemaColumnCHARACTERISTIC3.Name = "CHARACTERISTIC3";
+						schemaColumnCHARACTERISTIC3.CommonID = "Characteristic3";
+						schemaColumnCHARACTERISTIC3.DataType = "V";
+						schemaColumnCHARACTERISTIC3.ParentObject = oTable;
+						schemaColumnCHARACTERISTIC3.Length = 50;
+						schemaColumnCHARACTERISTIC3.UseSearchOrder = 0;
+						schemaColumnCHARACTERISTIC3.ShowSearchOrder = 0;
+						schemaColumnCHARACTERISTIC3.DefaultValue = "";
+						schemaColumnCHARACTERISTIC3.HasCheckConstraint = false;
+						oTable.Columns.Add("CHARACTERISTIC3", schemaColumnCHARACTERISTIC3);
+						SchemaColumn schemaColumnCHARACTERISTIC4 = new SchemaColumn();
+						schemaColumnCHARACTERISTIC4.Name = "CHARACTERISTIC4";
+						schemaColumnCHARACTERISTIC4.CommonID = "Characteristic4";
+						schemaColumnCHARACTERISTIC4.DataType = "V";
+						schemaColumnCHARACTERISTIC4.ParentObject = oTable;
+						schemaColumnCHARACTERISTIC4.Length = 50;
+						schemaColumnCHARACTERISTIC4.UseSearchOrder = 0;
+						schemaColumnCHARACTERISTIC4.ShowSearchOrder = 0;
+						schemaColumnCHARACTERISTIC4.DefaultValue = "";
+						schemaColumnCHARACTERISTIC4.HasCheckConstraint = false;
+						oTable.Columns.Add("CHARACTERISTIC4", schemaColumnCHARACTERISTIC4);
+						SchemaColumn schemaColumnCRANEDERRICKID = new SchemaColumn();
+						schemaColumnCRANEDERRICKID.Name = "CRANEDERRICKID";
+						schemaColumnCRANEDERRICKID.CommonID = "CraneDerrickID";
+						schemaColumnCRANEDERRICKID.DataType = "V";
+						schemaColumnCRANEDERRICKID.ParentObject = oTable;
+						schemaColumnCRANEDERRICKID.Length = 30;
+						schemaColumnCRANEDERRICKID.UseSearchOrder = 0;
+						schemaColumnCRANEDERRICKID.ShowSearchOrder = 0;
+						schemaColumnCRANEDERRICKID.DefaultValue = "";
+						schemaColumnCRANEDERRICKID.HasCheckConstraint = false;
+						oTable.Columns.Add("CRANEDERRICKID", schemaColumnCRANEDERRICKID);
+						SchemaColumn schemaColumnEFFDATE = new SchemaColumn();
+						schemaColumnEFFDATE.Name = "EFFDATE";
+						schemaColumnEFFDATE.CommonID = "EffectiveDate";
+						schemaColumnEFFDATE.DataType = "T";
+						schemaColumnEFFDATE.ParentObject = oTable;
+						schemaColumnEFFDATE.Length = 0;
+						schemaColumnEFFDATE.UseSearchOrder = 0;
+						schemaColumnEFFDATE.ShowSearchOrder = 0;
+						schemaColumnEFFDATE.DefaultValue = "";
+						schemaColumnEFFDATE.HasCheckConstraint = false;
+						oTable.Columns.Add("EFFDATE", schemaColumnEFFDATE);
+						SchemaColumn schemaColumnEXPDATE = new SchemaColumn();
+						schemaColumnEXPDATE.Name = "EXPDATE";
+						schemaColumnEXPDATE.CommonID = "ExpireDate";
+						schemaColumnEXPDATE.DataType = "T";
+						schemaColumnEXPDATE.ParentObject = oTable;
+						schemaColumnEXPDATE.Length = 0;
+						schemaColumnEXPDATE.UseSearchOrder = 0;
+						schemaColumnEXPDATE.ShowSearchOrder = 0;
+						schemaColumnEXPDATE.DefaultValue = "";
+						schemaColumnEXPDATE.HasCheckConstraint = false;
+						oTable.Columns.Add("EXPDATE", schemaColumnEXPDATE);
+						SchemaColumn schemaColumnMODBY = new SchemaColumn();
+						schemaColumnMODBY.Name = "MODBY";
+						schemaColumnMODBY.CommonID = "LastModifiedBy";
+						schemaColumnMODBY.DataType = "V";
+						schemaColumnMODBY.ParentObject = oTable;
+						schemaColumnMODBY.Length = 30;
+						schemaColumnMODBY.UseSearchOrder = 0;
+						schemaColumnMODBY.ShowSearchOrder = 0;
+						schemaColumnMODBY.DefaultValue = "";
+						schemaColumnMODBY.HasCheckConstraint = false;
+						oTable.Columns.Add("MODBY", schemaColumnMODBY);
+						SchemaColumn schemaColumnMODDTTM = new SchemaColumn();
+						schemaColumnMODDTTM.Name = "MODDTTM";
+						schemaColumnMODDTTM.CommonID = "LastModifiedDateTime";
+						schemaColumnMODDTTM.DataType = "T";
+						schemaColumnMODDTTM.ParentObject = oTable;
+						schemaColumnMODDTTM.Length = 0;
+						schemaColumnMODDTTM.UseSearchOrder = 0;
+						schemaColumnMODDTTM.ShowSearchOrder = 0;
+						schemaColumnMODDTTM.DefaultValue = "";
+						schemaColumnMODDTTM.HasCheckConstraint = false;
+						oTable.Columns.Add("MODDTTM", schemaColumnMODDTTM);
+						SchemaColumn schemaColumnLOCATION = new SchemaColumn();
+						schemaColumnLOCATION.Name = "LOCATION";
+						schemaColumnLOCATION.CommonID = "Location";
+						schemaColumnLOCATION.DataType = "V";
+						schemaColumnLOCATION.ParentObject = oTable;
+						schemaColumnLOCATION.Length = 300;
+						schemaColumnLOCATION.UseSearchOrder = 0;
+						schemaColumnLOCATION.ShowSearchOrder = 0;
+						schemaColumnLOCATION.DefaultValue = "";
+						schemaColumnLOCATION.HasCheckConstraint = false;
+						oTable.Columns.Add("LOCATION", schemaColumnLOCATION);
+						SchemaColumn schemaColumnMFG = new SchemaColumn();
+						schemaColumnMFG.Name = "MFG";
+						schemaColumnMFG.CommonID = "Mfg";
+						schemaColumnMFG.DataType = "V";
+						schemaColumnMFG.ParentObject = oTable;
+						schemaColumnMFG.Length = 300;
+						schemaColumnMFG.UseSearchOrder = 0;
+						schemaColumnMFG.ShowSearchOrder = 0;
+						schemaColumnMFG.DefaultValue = "";
+						schemaColumnMFG.HasCheckConstraint = false;
+						oTable.Columns.Add("MFG", schemaColumnMFG);
+						SchemaColumn schemaColumnPCRANEDERRICKKEY = new SchemaColumn();
+						schemaColumnPCRANEDERRICKKEY.Name = "PCRANEDERRICKKEY";
+						schemaColumnPCRANEDERRICKKEY.CommonID = "PropertyCraneDerrickKey";
+						schemaColumnPCRANEDERRICKKEY.DataType = "I";
+						schemaColumnPCRANEDERRICKKEY.ParentObject = oTable;
+						schemaColumnPCRANEDERRICKKEY.Length = 0;
+						schemaColumnPCRANEDERRICKKEY.UseSearchOrder = 0;
+						schemaColumnPCRANEDERRICKKEY.ShowSearchOrder = 0;
+						schemaColumnPCRANEDERRICKKEY.DefaultValue = "";
+						schemaColumnPCRANEDERRICKKEY.HasCheckConstraint = false;
+						schemaColumnPCRANEDERRICKKEY.Key = "PRIMARY";
+						schemaColumnPCRANEDERRICKKEY.RefTable = "ZEQ_PCRANEDERRICK";
 						oTable.PrimaryKeyColl.Add("PCRANEDERRICKKEY");
-						oTable.Columns.Add("PCRANEDERRICKKEY", schemaColumn14);
-						SchemaColumn schemaColumn15 = new SchemaColumn();
-						schemaColumn15.Name = "STATUS";
-						schemaColumn15.CommonID = "Status";
-						schemaColumn15.DataType = "V";
-						schemaColumn15.ParentObject = oTable;
-						schemaColumn15.Length = 10;
-						schemaColumn15.UseSearchOrder = 0;
-						schemaColumn15.ShowSearchOrder = 0;
-						schemaColumn15.DefaultValue = " ";
-						schemaColumn15.HasCheckConstraint = false;
-						schemaColumn15.FKey = "Property.PROPDETAILSTATUS";
-						schemaColumn15.FKeyAsCommonID = "Property.PropertyDetailStatus";
-						schemaColumn15.FKeyColName = "CODE";
-						oTable.Columns.Add("STATUS", schemaColumn15);
-						SchemaColumn schemaColumn16 = new SchemaColumn();
-						schemaColumn16.Name = "TYPE";
-						schemaColumn16.CommonID = "Type";
-						schemaColumn16.DataType = "V";
-						schemaColumn16.ParentObject = oTable;
-						schemaColumn16.Length = 10;
-						schemaColumn16.UseSearchOrder = 0;
-						schemaColumn16.ShowSearchOrder = 0;
-						schemaColumn16.DefaultValue = " ";
-						schemaColumn16.HasCheckConstraint = false;
-						schemaColumn16.FKey = "Property.PCRANEDERRICKTYPE";
-						schemaColumn16.FKeyAsCommonID = "Property.PropertyCraneDerrickType";
-						schemaColumn16.FKeyColName = "CODE";
-						oTable.Columns.Add("TYPE", schemaColumn16);
+						oTable.Columns.Add("PCRANEDERRICKKEY", schemaColumnPCRANEDERRICKKEY);
+						SchemaColumn schemaColumnSTATUS = new SchemaColumn();
+						schemaColumnSTATUS.Name = "STATUS";
+						schemaColumnSTATUS.CommonID = "Status";
+						schemaColumnSTATUS.DataType = "V";
+						schemaColumnSTATUS.ParentObject = oTable;
+						schemaColumnSTATUS.Length = 10;
+						schemaColumnSTATUS.UseSearchOrder = 0;
+						schemaColumnSTATUS.ShowSearchOrder = 0;
+						schemaColumnSTATUS.DefaultValue = " ";
+						schemaColumnSTATUS.HasCheckConstraint = false;
+						schemaColumnSTATUS.FKey = "Property.PROPDETAILSTATUS";
+						schemaColumnSTATUS.FKeyAsCommonID = "Property.PropertyDetailStatus";
+						schemaColumnSTATUS.FKeyColName = "CODE";
+						oTable.Columns.Add("STATUS", schemaColumnSTATUS);
+						SchemaColumn schemaColumnTYPE = new SchemaColumn();
+						schemaColumnTYPE.Name = "TYPE";
+						schemaColumnTYPE.CommonID = "Type";
+						schemaColumnTYPE.DataType = "V";
+						schemaColumnTYPE.ParentObject = oTable;
+						schemaColumnTYPE.Length = 10;
+						schemaColumnTYPE.UseSearchOrder = 0;
+						schemaColumnTYPE.ShowSearchOrder = 0;
+						schemaColumnTYPE.DefaultValue = " ";
+						schemaColumnTYPE.HasCheckConstraint = false;
+						schemaColumnTYPE.FKey = "Property.PCRANEDERRICKTYPE";
+						schemaColumnTYPE.FKeyAsCommonID = "Property.PropertyCraneDerrickType";
+						schemaColumnTYPE.FKeyColName = "CODE";
+						oTable.Columns.Add("TYPE", schemaColumnTYPE);
 						PropertyCraneDerrickBase.m_SchemaTable = oTable;
 					}
 				}
@@ -1158,8 +1157,7 @@ namespace Welririx.Property
 		public override Result SetDataValue(string name, object value)
 		{
 			Result success = Result.Success;
-			string text = name.ToUpper();
-			switch (text)
+			switch (name.ToUpper())
 			{
 			case "ADDBY":
 				if (base.CanAutoLoad(name))

@@ -39,24 +39,24 @@ namespace Welririx.Property
         protected override Result CheckAllRequired()
         {
             Result success = Result.Success;
-            Result result2 = Result.Success;
+            Result childResult = Result.Success;
             success = base.CheckAllRequired();
             if (this.GroupKey != null)
             {
-                result2 = ((IComponent) this.GroupKey).CheckRequiredIDs();
+                childResult = ((IComponent) this.GroupKey).CheckRequiredIDs();
             }
-            if (((this.GroupKey == null || ((IComponent) this.GroupKey).IsNullRec) || base.IsNull("GROUPKEY")) || !result2.IsSuccess)
+            if (((this.GroupKey == null || ((IComponent) this.GroupKey).IsNullRec) || base.IsNull("GROUPKEY")) || !childResult.IsSuccess)
             {
-                success = success.Add(result2);
+                success = success.Add(childResult);
                 success = success.Add(new Result(3906000L, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorRequired", new string[] { "GroupKey", "PropertyInformationGroupLink" })));
             }
             if (this.PropertyKey != null)
             {
-                result2 = ((IComponent) this.PropertyKey).CheckRequiredIDs();
+                childResult = ((IComponent) this.PropertyKey).CheckRequiredIDs();
             }
-            if (((this.PropertyKey == null || ((IComponent) this.PropertyKey).IsNullRec) || base.IsNull("PROPKEY")) || !result2.IsSuccess)
+            if (((this.PropertyKey == null || ((IComponent) this.PropertyKey).IsNullRec) || base.IsNull("PROPKEY")) || !childResult.IsSuccess)
             {
-                success = success.Add(result2);
+                success = success.Add(childResult);
                 success = success.Add(new Result(3906002L, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorRequired", new string[] { "PropertyKey", "PropertyInformationGroupLink" })));
             }
             return success;
@@ -65,15 +65,15 @@ namespace Welririx.Property
         protected override Result CheckChildrenInDatabase()
         {
             Result success = Result.Success;
-            Result result2 = Result.Success;
+            Result childResult = Result.Success;
             success = base.CheckChildrenInDatabase();
             if (this.GroupKey != null)
             {
-                result2 = ((IComponent) this.GroupKey).CheckInDatabase();
-                if (!result2.IsSuccess)
+                childResult = ((IComponent) this.GroupKey).CheckInDatabase();
+                if (!childResult.IsSuccess)
                 {
                     success = success.Add(new Result(3906001L, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "GroupKey" })));
-                    success = success.Add(result2);
+                    success = success.Add(childResult);
                 }
                 else if (this.IsDirty("GROUPKEY") && (!((IComponent) this.GroupKey).IsEffective && ((IReadOnlyComponent) this.GroupKey).IsLoaded))
                 {
@@ -86,11 +86,11 @@ namespace Welririx.Property
             }
             if (this.PropertyKey != null)
             {
-                result2 = ((IComponent) this.PropertyKey).CheckInDatabase();
-                if (!result2.IsSuccess)
+                childResult = ((IComponent) this.PropertyKey).CheckInDatabase();
+                if (!childResult.IsSuccess)
                 {
                     success = success.Add(new Result(3906003L, ResultSeverity.Fatal, base.LoadLocalString("Component_ErrorInvalidRecord", new string[] { "PropertyKey" })));
-                    success = success.Add(result2);
+                    success = success.Add(childResult);
                     return success;
                 }
                 if (this.IsDirty("PROPKEY") && (!((IComponent) this.PropertyKey).IsEffective && ((IReadOnlyComponent) this.PropertyKey).IsLoaded))
@@ -201,7 +201,7 @@ namespace Welririx.Property
                         oTable.HasNullRec = false;
                         oTable.Moniker = "Welririx.Property.PropertyInformationGroupLink";
                         oTable.TableType = TableType.Simple;
-                        SchemaColumn column = new SchemaColumn {
+                        SchemaColumn columnADDBY = new SchemaColumn {
                             Name = "ADDBY",
                             CommonID = "AddedBy",
                             DataType = "V",
@@ -212,8 +212,8 @@ namespace Welririx.Property
                             DefaultValue = "",
                             HasCheckConstraint = false
                         };
-                        oTable.Columns.Add("ADDBY", column);
-                        SchemaColumn column2 = new SchemaColumn {
+                        oTable.Columns.Add("ADDBY", columnADDBY);
+                        SchemaColumn columnADDDTTM = new SchemaColumn {
                             Name = "ADDDTTM",
                             CommonID = "AddedDateTime",
                             DataType = "T",
@@ -224,8 +224,8 @@ namespace Welririx.Property
                             DefaultValue = "GETDATE()",
                             HasCheckConstraint = false
                         };
-                        oTable.Columns.Add("ADDDTTM", column2);
-                        SchemaColumn column3 = new SchemaColumn {
+                        oTable.Columns.Add("ADDDTTM", columnADDDTTM);
+                        SchemaColumn columnGROUPKEY = new SchemaColumn {
                             Name = "GROUPKEY",
                             CommonID = "GroupKey",
                             DataType = "I",
@@ -241,8 +241,8 @@ namespace Welririx.Property
                             Key = "PRIMARY"
                         };
                         oTable.PrimaryKeyColl.Add("GROUPKEY");
-                        oTable.Columns.Add("GROUPKEY", column3);
-                        SchemaColumn column4 = new SchemaColumn {
+                        oTable.Columns.Add("GROUPKEY", columnGROUPKEY);
+                        SchemaColumn columnMODBY = new SchemaColumn {
                             Name = "MODBY",
                             CommonID = "LastModifiedBy",
                             DataType = "V",
@@ -253,8 +253,8 @@ namespace Welririx.Property
                             DefaultValue = "",
                             HasCheckConstraint = false
                         };
-                        oTable.Columns.Add("MODBY", column4);
-                        SchemaColumn column5 = new SchemaColumn {
+                        oTable.Columns.Add("MODBY", columnMODBY);
+                        SchemaColumn columnMODDTTM = new SchemaColumn {
                             Name = "MODDTTM",
                             CommonID = "LastModifiedDateTime",
                             DataType = "T",
@@ -265,8 +265,8 @@ namespace Welririx.Property
                             DefaultValue = "",
                             HasCheckConstraint = false
                         };
-                        oTable.Columns.Add("MODDTTM", column5);
-                        SchemaColumn column6 = new SchemaColumn {
+                        oTable.Columns.Add("MODDTTM", columnMODDTTM);
+                        SchemaColumn columnPROPKEY = new SchemaColumn {
                             Name = "PROPKEY",
                             CommonID = "PropertyKey",
                             DataType = "I",
@@ -282,7 +282,7 @@ namespace Welririx.Property
                             Key = "PRIMARY"
                         };
                         oTable.PrimaryKeyColl.Add("PROPKEY");
-                        oTable.Columns.Add("PROPKEY", column6);
+                        oTable.Columns.Add("PROPKEY", columnPROPKEY);
                         m_SchemaTable = oTable;
                         return success;
                     }
@@ -522,15 +522,15 @@ namespace Welririx.Property
             }
             set
             {
-                bool flag = false;
-                bool flag2 = false;
+                bool notifyParent = false;
+                bool raiseEvent = false;
                 if (((value == null) && (this._propertyInformationGroupLinkBaseData.GROUPKEY != NullDefault.IntDefault)) || ((value != null) && (this._propertyInformationGroupLinkBaseData.GROUPKEY != value.GroupKey)))
                 {
                     this._propertyInformationGroupLinkBaseData.SetDirty("GROUPKEY");
-                    flag2 = true;
+                    raiseEvent = true;
                     base.IsValid = false;
                     base.IsLoaded = false;
-                    flag = true;
+                    notifyParent = true;
                 }
                 if ((value == null) || (value.GroupKey == 0))
                 {
@@ -543,11 +543,11 @@ namespace Welririx.Property
                     this._propertyInformationGroupLinkBaseData.GROUPKEY = value.GroupKey;
                 }
                 this._propertyInformationGroupLinkBaseData.SetNotNull("GROUPKEY");
-                if (flag)
+                if (notifyParent)
                 {
                     base.NotifyParent();
                 }
-                if (flag2)
+                if (raiseEvent)
                 {
                     base.InternalOnPropertyChanged("GROUPKEY", this._propertyInformationGroupLinkBaseData.GROUPKEY);
                 }
@@ -579,15 +579,15 @@ namespace Welririx.Property
             }
             set
             {
-                bool flag = false;
-                bool flag2 = false;
+                bool notifyParent = false;
+                bool raiseEvent = false;
                 if (((value == null) && (this._propertyInformationGroupLinkBaseData.PROPKEY != NullDefault.IntDefault)) || ((value != null) && (this._propertyInformationGroupLinkBaseData.PROPKEY != value.PropertyKey)))
                 {
                     this._propertyInformationGroupLinkBaseData.SetDirty("PROPKEY");
-                    flag2 = true;
+                    raiseEvent = true;
                     base.IsValid = false;
                     base.IsLoaded = false;
-                    flag = true;
+                    notifyParent = true;
                 }
                 if ((value == null) || (value.PropertyKey == 0))
                 {
@@ -600,11 +600,11 @@ namespace Welririx.Property
                     this._propertyInformationGroupLinkBaseData.PROPKEY = value.PropertyKey;
                 }
                 this._propertyInformationGroupLinkBaseData.SetNotNull("PROPKEY");
-                if (flag)
+                if (notifyParent)
                 {
                     base.NotifyParent();
                 }
-                if (flag2)
+                if (raiseEvent)
                 {
                     base.InternalOnPropertyChanged("PROPKEY", this._propertyInformationGroupLinkBaseData.PROPKEY);
                 }
@@ -644,7 +644,7 @@ namespace Welririx.Property
 
             public override int GetColumnIndex(string name)
             {
-                int num = -1;
+                int index = -1;
                 string upper = name.ToUpper();
                 if (upper != null)
                 {
@@ -673,10 +673,10 @@ namespace Welririx.Property
                     }
                     else
                     {
-                        num = 0;
+                        index = 0;
                     }
                 }
-                return num;
+                return index;
             }
 
             protected override void Copy(PropertyInformationGroupLinkBase.PropertyInformationGroupLinkBaseData from, PropertyInformationGroupLinkBase.PropertyInformationGroupLinkBaseData to)
