@@ -278,8 +278,7 @@ namespace Welririx.Property
         public override object GetDataValue(string name)
         {
             object oVal = null;
-            string sName = name.ToUpper();
-            switch (sName)
+            switch (name.ToUpper())
             {
                 case "ADDBY":
                     if (CanAutoLoad(name))
@@ -480,8 +479,7 @@ namespace Welririx.Property
         public override Result SetDataValue(string name, object value)
         {
             Result oRes = Result.Success;
-            string sName = name.ToUpper();
-            switch (sName)
+            switch (name.ToUpper())
             {
                 case "ADDBY":
                     if (CanAutoLoad(name))
@@ -685,39 +683,39 @@ namespace Welririx.Property
             public override int GetColumnIndex(string name)
             {
                 int index = -1;
-                string s2;
-                s2 = name.ToUpper();
-                if ((s2 == "ADDBY"))
+                string upper;
+                upper = name.ToUpper();
+                if ((upper == "ADDBY"))
                 {
                     index = 0;
                 }
                 else
                 {
-                    if ((s2 == "ADDDTTM"))
+                    if ((upper == "ADDDTTM"))
                     {
                         index = 1;
                     }
                     else
                     {
-                        if ((s2 == "CRANEDERRICK"))
+                        if ((upper == "CRANEDERRICK"))
                         {
                             index = 2;
                         }
                         else
                         {
-                            if ((s2 == "GROUPKEY"))
+                            if ((upper == "GROUPKEY"))
                             {
                                 index = 3;
                             }
                             else
                             {
-                                if ((s2 == "MODBY"))
+                                if ((upper == "MODBY"))
                                 {
                                     index = 4;
                                 }
                                 else
                                 {
-                                    if ((s2 == "MODDTTM"))
+                                    if ((upper == "MODDTTM"))
                                     {
                                         index = 5;
                                     }

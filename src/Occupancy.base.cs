@@ -1762,8 +1762,7 @@ namespace Welririx.Property
 		{
 			Welririx.Core.Result returnResult = Welririx.Core.Result.Success;
 
-			string mappedColumn = name.ToUpper();
-			switch (mappedColumn)
+			switch (name.ToUpper())
 			{
 				case "ADDBY":
 					if (this.CanAutoLoad(name))

@@ -481,8 +481,7 @@ namespace Welririx.Property {
 		{
 			Result localResult = Result.Success;
 
-			string sName = name.ToUpper();
-			switch (sName)
+			switch (name.ToUpper())
 			{
 				case "ADDBY":
 					if (this.CanAutoLoad(name))

@@ -137,9 +137,7 @@ namespace Welririx.Property
 		public override object GetDataValue(string name)
 		{
 			object oReturnValue = null;
-			string sName = name.ToUpper();
-
-			switch (sName)
+			switch (name.ToUpper())
 			{
 				case "CODE":
 					oReturnValue = _propertyZoneUseGroupBaseData.CODE;
@@ -183,9 +181,7 @@ namespace Welririx.Property
 		public override Result SetDataValue(string name, object value)
 		{
 			Result oResult = Result.Success;
-			string sName = name.ToUpper();
-
-			switch (sName)
+			switch (name.ToUpper())
 			{
 				case "CODE":
 					if (value is string)
