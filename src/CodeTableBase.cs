@@ -93,7 +93,7 @@ namespace Welririx.Property
 			}
 			if (!type.IsInstanceOfType(value))
 			{
-				return new Result((Int32)Errors.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, type.FullName, Convert.ToString(value)));
+				return new Result(GenericCoreResultCodes.ComponentErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, type.FullName, Convert.ToString(value)));
 			}
 			if (column == "CODE")
 			{
